@@ -3,7 +3,6 @@ using System.Globalization;
 using System.Net.Sockets;
 using System.Text;
 using MQTTnet;
-using MQTTnet.Client;
 using MQTTnet.Protocol;
 using Newtonsoft.Json;
 using ValvaRia.VideoInterfaces;
@@ -102,7 +101,7 @@ namespace TORLATIX.ValvaRiaCOMM_V4
 
             try
             {
-                var factory = new MqttFactory();
+                var factory = new MqttClientFactory();
                 m_mqttClient = factory.CreateMqttClient();
 
                 var options = new MqttClientOptionsBuilder()
@@ -227,7 +226,7 @@ namespace TORLATIX.ValvaRiaCOMM_V4
         private Task OnMessageReceived(MqttApplicationMessageReceivedEventArgs eventArgs)
         {
             string topic = eventArgs.ApplicationMessage.Topic;
-            string payload = Encoding.UTF8.GetString(eventArgs.ApplicationMessage.PayloadSegment);
+            string payload = Encoding.UTF8.GetString(eventArgs.ApplicationMessage.Payload);
 
             // Only payloads that parse as a plain number under the invariant culture are stored,
             // so "12.5" and "1e3" are accepted but "12,5" or a JSON object is silently dropped and
