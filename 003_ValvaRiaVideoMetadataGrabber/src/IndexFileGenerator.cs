@@ -67,6 +67,8 @@ namespace ValvaRia.VideoMetadataGrabber
             switch (format)
             {
                 case OutputFormat.IndexFile:
+                case OutputFormat.Text:
+                case OutputFormat.CamSet:
                     return CreateIndexFileText(exactTimstampsGroupedData);
                 case OutputFormat.Unknown:
                 default:
