@@ -80,11 +80,11 @@ public class SectionRepositoryService : IApiSectionRepositoryService, IApiSectio
     /// <summary>
     /// Each call builds its own data context and helper, so no state is shared between requests.
     /// </summary>
-    private T CreateNewItem<T>(CreateRequest request) where T : class, IWCv2DataEntity, new()
+    private T CreateNewItem<T>(CreateRequest request, Action<T>? initialize = null) where T : class, IWCv2DataEntity, new()
     {
         var rh = new RepositoryHelper(CreateDataContext(request), _logger);
 
-        return rh.CreateNew<T>();
+        return rh.CreateNew<T>(initialize);
     }
 
     private void UpdateItem<T>(UpdateRequest request, T updateItem)
@@ -97,7 +97,11 @@ public class SectionRepositoryService : IApiSectionRepositoryService, IApiSectio
 
     public async Task<CreateMeasurementResponse> CreateNewMeasurementAsync(CreateMeasurementRequest request)
     {
-        SectionMeasurement newItem = CreateNewItem<SectionMeasurement>(request);
+        SectionMeasurement newItem = CreateNewItem<SectionMeasurement>(request, m =>
+        {
+            m.AssetId = request.SectionId;
+            m.Type = request.Type;
+        });
 
         // All work above is synchronous; the returned task is already complete and only adapts the
         // result to the async interface.
