@@ -1,4 +1,5 @@
 using TORLATIX.LaserScan.Reporting;
+using ValvaRia.Spirallo2.Models;
 
 namespace TORLATIX.App.ValvaRia.VX.LOGIC.Spirallo
 {
