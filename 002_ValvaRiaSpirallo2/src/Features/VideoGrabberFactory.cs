@@ -20,7 +20,7 @@ namespace ValvaRia.Spirallo2.Features
         {
             return mode switch
             {
-                MeasurementMode.Ethernet => new GstreamerRecorder(_gstreamerOptions, new NullLogger()),
+                MeasurementMode.Laser => new GstreamerRecorder(_gstreamerOptions, new NullLogger()),
                 _ => throw new NotSupportedException($"Measurement mode '{mode}' is not supported.")
             };
         }

@@ -52,7 +52,7 @@ public class JsonFileSettingsDataProvider : ISettingsDataProvider
             // Creates the settings directory on first save so a fresh install can write without
             // prior setup.
             Directory.CreateDirectory(Path.GetDirectoryName(_filePath)!);
-            string json = SettingsSerializer.Serialize(settings, indent: true);
+            string json = SettingsSerializer.Serialize(settings, includeColorScheme: true);
             File.WriteAllText(_filePath, json);
         }
         catch (Exception ex)

@@ -120,11 +120,11 @@ public class ModelDataProvider : IModelDataProvider, ISectionMeasurementModelPro
                 // out of the list.
                 if (measurement.Type == PipelineMeasurementType.M1875Slow || measurement.Type == PipelineMeasurementType.CircleTof)
                 {
-                    // CircleTof maps to ToF and M1875Slow to Scan; UpdateMeasurementAsync applies
+                    // CircleTof maps to ToF and M1875Slow to Laser; UpdateMeasurementAsync applies
                     // the reverse mapping, so the two must stay in step.
                     MeasurementMode mode = measurement.Type == PipelineMeasurementType.CircleTof
                         ? MeasurementMode.ToF
-                        : MeasurementMode.Scan;
+                        : MeasurementMode.Laser;
 
                     // Name becomes the display Id, while the database key is kept in
                     // MeasurementId; lookups after a refresh compare MeasurementId.

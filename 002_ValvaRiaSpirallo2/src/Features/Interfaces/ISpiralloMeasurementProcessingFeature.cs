@@ -5,10 +5,12 @@ namespace ValvaRia.Spirallo2.Features.Interfaces;
 
 public interface ISpiralloMeasurementProcessingFeature
 {
+#if NET
     /// <summary>
     /// Static member, callable through the interface without an instance.
     /// </summary>
     static bool IsSpiralloAvailable() => SpiralloMeasurementProcessingFeature.IsSpiralloAvailable();
+#endif
 
     /// <summary>
     /// Start and end bound the video section to measure; the calibration values are optional and

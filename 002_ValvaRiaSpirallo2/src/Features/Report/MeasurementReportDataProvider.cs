@@ -93,7 +93,7 @@ public class MeasurementReportDataProvider : IReportOptions, IReportScanStats, I
         // renderer plots.
         _radiusStats = CrossFileParser.ComputeRadiusStats(_scanData);
 
-        ArtifactPaths paths = measurement.Paths;
+        MeasurementPaths paths = measurement.Paths;
         string crossFilePath = paths?.CrossFilePath;
         string reportsDataDirectory = paths?.ReportsDataDirectory ?? string.Empty;
 

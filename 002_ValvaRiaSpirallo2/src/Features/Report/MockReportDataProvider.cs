@@ -385,13 +385,13 @@ public class MockReportDataProvider : IReportOptions, IReportScanStats, IReportH
             float spFg       = (float)(spLf * spLf * Math.PI);
 
             dataPoints.Add(new ReportDataPoint(
-                Length: scanLength,
-                SpL50Fg: spL50_fg,
-                SpFlow: spFlow,
-                SpLf: spLf,
-                SpFcos: 100.0f,
-                SpFg: spFg,
-                RingMM: [.. Enumerable.Repeat(spLf, 72)]
+                DistMM: scanLength,
+                OvalityPC: spL50_fg,
+                DiameterMM: spFlow,
+                AvgRadiusMM: spLf,
+                AreaPC: 100.0f,
+                AreaMM2: spFg,
+                RadiiMM: [.. Enumerable.Repeat(spLf, 72)]
             ));
         }
 

@@ -1,5 +1,6 @@
 using System.Collections.Generic;
 using System.Drawing;
+using LaserScan.Reporting.Engine;
 
 namespace ValvaRia.Spirallo2.Features.Report
 {
