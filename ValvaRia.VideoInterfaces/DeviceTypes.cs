@@ -12,8 +12,7 @@ namespace ValvaRia.VideoInterfaces
     public enum Values
     {
         exPressureAdd,
-        dRoadBatT,
-        dRoadBatU
+        dRoadBatT
     }
 
     /// <summary>Functions a device can execute.</summary>

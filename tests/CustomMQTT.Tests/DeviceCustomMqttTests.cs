@@ -60,10 +60,10 @@ namespace CustomMQTT.Tests
         [Fact]
         public void UnmappedValue_GivesSentinelAndIsInvalid()
         {
-            StartDevice(BrokerPort);
+            StartDevice(BrokerPort, mapTemperature: false);
 
-            Assert.Equal(ReturnCodes.BAD_PARAM, m_device.CheckValue(Values.dRoadBatU));
-            Assert.Equal(-999999d, m_device.GetValue(Values.dRoadBatU, out bool isValid));
+            Assert.Equal(ReturnCodes.BAD_PARAM, m_device.CheckValue(Values.dRoadBatT));
+            Assert.Equal(-999999d, m_device.GetValue(Values.dRoadBatT, out bool isValid));
             Assert.False(isValid);
         }
 
@@ -93,23 +93,23 @@ namespace CustomMQTT.Tests
             Assert.False(isValid);
         }
 
-        private void StartDevice(int port)
+        private void StartDevice(int port, bool mapTemperature = true)
         {
-            WriteConfig(port);
+            WriteConfig(port, mapTemperature);
             Assert.Equal(ReturnCodes.OK, m_device.PreInit());
             Assert.Equal(ReturnCodes.OK, m_device.Init());
         }
 
-        private void WriteConfig(int port)
+        private void WriteConfig(int port, bool mapTemperature = true)
         {
+            string temperatureMapping = mapTemperature ? $$""", { "topic": "{{m_temperatureTopic}}", "value": "dRoadBatT" }""" : "";
             File.WriteAllText(ConfigPath, $$"""
                 {
                   "brokerHost": "{{BrokerHost}}",
                   "brokerPort": {{port}},
                   "clientId": "tests-{{Guid.NewGuid():N}}",
                   "topicMappings": [
-                    { "topic": "{{m_pressureTopic}}", "value": "exPressureAdd" },
-                    { "topic": "{{m_temperatureTopic}}", "value": "dRoadBatT" }
+                    { "topic": "{{m_pressureTopic}}", "value": "exPressureAdd" }{{temperatureMapping}}
                   ]
                 }
                 """);
