@@ -133,11 +133,11 @@ namespace ValvaRia.Spirallo2
 
         public async Task<Measurement?> AddNewMeasurement()
         {
-            // The time-of-flight mode maps to Immission; every other mode, including Laser, maps
-            // to Emission.
-            var measurementType = CurrentMode == MeasurementMode.TOF
-                ? CalveFen.Data.Model.Abstracts.PipelineMeasurementType.Immission
-                : CalveFen.Data.Model.Abstracts.PipelineMeasurementType.Emission;
+            // The time-of-flight mode maps to CircleTof; every other mode, including Laser, maps
+            // to M1875Slow, the two types the data provider lists.
+            var measurementType = CurrentMode == MeasurementMode.ToF
+                ? CalveFen.Data.Model.Abstracts.PipelineMeasurementType.CircleTof
+                : CalveFen.Data.Model.Abstracts.PipelineMeasurementType.M1875Slow;
 
             var newMeasurement = await _modelDataProvider.CreateNewMeasurementAsync(_applicationSettings.PipePrimaryKey, measurementType);
             // A null result from the provider is logged and returned rather than thrown, and no

@@ -682,7 +682,7 @@ public class RecordingTabViewModel
     {
         const int totalSteps = 100;
         var totalDuration = TimeSpan.FromSeconds(10);
-        TimeSpan perStepDelay = totalDuration / totalSteps;
+        TimeSpan perStepDelay = TimeSpan.FromTicks(totalDuration.Ticks / totalSteps);
 
         _logger?.LogInformation("Starting simulated processing ({Duration}s)", totalDuration.TotalSeconds);
 

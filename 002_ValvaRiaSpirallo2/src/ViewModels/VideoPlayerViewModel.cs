@@ -119,7 +119,7 @@ namespace ValvaRia.Spirallo2.ViewModels
             if (IsVideoPlayerInitialized)
             {
                 // The play flag is passed as its text form, "True" or "False".
-                _videoPlayerFeature.ExecuteFunction(enmVPFuncID.PlayPause, "" + play);
+                _videoPlayerFeature.ExecuteFunction(enmVPFuncID.Play, "" + play);
                 if (play)
                     PlayPauseChkTxt = "\uEDB4";
                 else
@@ -140,7 +140,7 @@ namespace ValvaRia.Spirallo2.ViewModels
 
         public void UnInitializeMediaPlayer()
         {
-            _videoPlayerFeature.ExecuteFunction(enmVPFuncID.UnInit, string.Empty);
+            _videoPlayerFeature.ExecuteFunction(enmVPFuncID.UnInitializeMediaPlayer, string.Empty);
             VideoTrackValue = 0;
             VideoTrackMaximum = 10;
             CurrentDistance = EMPTY_VALUE;

@@ -520,10 +520,10 @@ public class VideoTabViewModel
     var diameterMm = CurrentPipeCrossSection.Radius[closestIndex] * 2;
 
     return new ClosestPointResult(
-        DiameterMm: diameterMm.ToString("N0"),
-        RadiusMm: radiusMm.ToString("N2"),
-        Ovality: CurrentPipeCrossSection.Ovality.ToString("P"),
-        Point: CurrentPipeCrossSection.Points[closestIndex]);
+        diameterText: diameterMm.ToString("N0"),
+        deformationText: radiusMm.ToString("N2"),
+        ovalityText: CurrentPipeCrossSection.Ovality.ToString("P"),
+        point: CurrentPipeCrossSection.Points[closestIndex]);
   }
 
   /// <summary>

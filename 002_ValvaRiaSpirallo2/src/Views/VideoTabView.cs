@@ -325,10 +325,10 @@ namespace ValvaRia.Spirallo2.Views
 
         private void OnVideoTimeChanged(long videoTimeMs)
         {
-            var now = Environment.TickCount64;
+            var now = System.Diagnostics.Stopwatch.GetTimestamp() / (System.Diagnostics.Stopwatch.Frequency / 1000);
             // Time callbacks closer than 80 ms to the last handled one are dropped, not deferred.
             // The indicator can trail the true position until the next callback arrives.
-            // TickCount64 is used because it is monotonic and does not wrap.
+            // The stopwatch timestamp is used because it is monotonic and does not wrap.
             if (now - this._lastVideoTimeCallbackTicks < 80)
                 return;
             this._lastVideoTimeCallbackTicks = now;
@@ -353,7 +353,7 @@ namespace ValvaRia.Spirallo2.Views
             if (!this._isChartDragging)
                 return;
 
-            var now = Environment.TickCount64;
+            var now = System.Diagnostics.Stopwatch.GetTimestamp() / (System.Diagnostics.Stopwatch.Frequency / 1000);
             // Drag seeks are limited to one every 50 ms so the player is not flooded while the
             // mouse moves.
             if (now - this._lastChartDragTicks < 50)
