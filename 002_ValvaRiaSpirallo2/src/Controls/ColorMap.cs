@@ -149,7 +149,7 @@ public class ColorMap : XtraUserControl
         {
             var text = _avgMM is float avg ? $"{avg * (1 + percent / 100):F1} mm" : $"{percent:+0;-0;0} %";
             var size = TextRenderer.MeasureText(text, Font);
-            TextRenderer.DrawText(g, text, Font, new Point(ToX(percent) - size.Width / 2, BarTop - size.Height - 2), ForeColor);
+            TextRenderer.DrawText(g, text, Font, new Point(Math.Max(0, Math.Min(Width - size.Width, ToX(percent) - size.Width / 2)), BarTop - size.Height - 2), ForeColor);
         }
 
         if (_avgMM is float average && average > 0)

@@ -34,7 +34,7 @@ public class ReportTabView : XtraUserControl
         var toolbar = new FlowLayoutPanel { Dock = DockStyle.Top, Height = 38, Padding = new Padding(4) };
         toolbar.Controls.AddRange(new Control[] { _generateButton, _cancelButton, _printButton, _exportCsvButton, _statusLabel });
 
-        _settingsPanel = new FlowLayoutPanel { Dock = DockStyle.Top, Height = 70, Padding = new Padding(4) };
+        _settingsPanel = new FlowLayoutPanel { Dock = DockStyle.Top, AutoSize = true, AutoSizeMode = AutoSizeMode.GrowAndShrink, Padding = new Padding(4) };
         AddSwitch("A4 paper", s => s.PageA4, (s, v) => s.PageA4 = v);
         AddSwitch("Millimetres", s => s.UnitMM, (s, v) => s.UnitMM = v);
         AddSwitch("Median reference line", s => s.MedianAsReferenceLine, (s, v) => s.MedianAsReferenceLine = v);
