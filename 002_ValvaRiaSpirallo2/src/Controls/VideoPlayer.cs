@@ -136,7 +136,8 @@ public class VideoPlayer : XtraUserControl
         _fullScreenForm = new Form
         {
             FormBorderStyle = FormBorderStyle.None,
-            WindowState = FormWindowState.Maximized,
+            StartPosition = FormStartPosition.Manual,
+            Bounds = Screen.FromControl(this).Bounds,
             BackColor = Color.Black,
             KeyPreview = true,
             ShowInTaskbar = false,
