@@ -81,6 +81,7 @@ namespace ValvaRia.Spirallo2.ViewModels
         // Copy settings (calibration fields only)
         private static void CopySettingsTo(SpiralloSettings source, SpiralloSettings target)
         {
+            target.EnableCameraCalibration = source.EnableCameraCalibration;
             target.Slope = source.Slope;
             target.Intercept = source.Intercept;
         }

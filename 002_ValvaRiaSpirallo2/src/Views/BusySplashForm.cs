@@ -11,12 +11,13 @@ namespace ValvaRia.Spirallo2.Views;
 public class BusySplashForm : SplashScreen
 {
     private readonly LabelControl _messageLabel;
+    private readonly PictureBox _picture;
 
     public BusySplashForm()
     {
         ClientSize = new Size(360, 150);
         var animation = BusyOverlayService.LoadBusyAnimationImage();
-        var picture = new PictureBox
+        var picture = _picture = new PictureBox
         {
             Image = animation,
             SizeMode = PictureBoxSizeMode.CenterImage,
@@ -39,6 +40,16 @@ public class BusySplashForm : SplashScreen
     /// The message a new splash form starts with; set before SplashScreenManager.ShowForm.
     /// </summary>
     public static string? InitialMessage { get; set; }
+
+    /// <summary>
+    /// The animation is stopped while the window still exists: its frame timer runs on a thread
+    /// of its own, which fails when it reaches a picture whose window is already gone.
+    /// </summary>
+    protected override void OnFormClosing(FormClosingEventArgs e)
+    {
+        _picture.Image = null;
+        base.OnFormClosing(e);
+    }
 
     public override void ProcessCommand(Enum cmd, object arg)
     {
