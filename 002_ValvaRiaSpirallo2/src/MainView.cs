@@ -195,23 +195,23 @@ namespace ValvaRia.Spirallo2
             var recordingViewModel = recordingTabView.GetViewModel();
 
             // Use DataBindings.Add directly to avoid DevExpress MVVM naming parser issues
-            btnStart.DataBindings.Add("Enabled", recordingViewModel, nameof(ValvaRia.Spirallo2.ViewModels.RecordingTabViewModel.CanStart), false, DataSourceUpdateMode.OnPropertyChanged);
-            btnPause.DataBindings.Add("Enabled", recordingViewModel, nameof(ValvaRia.Spirallo2.ViewModels.RecordingTabViewModel.CanPause), false, DataSourceUpdateMode.OnPropertyChanged);
-            btnStop.DataBindings.Add("Enabled", recordingViewModel, nameof(ValvaRia.Spirallo2.ViewModels.RecordingTabViewModel.CanStop), false, DataSourceUpdateMode.OnPropertyChanged);
-            toggleCalibration.DataBindings.Add("Enabled", recordingViewModel, nameof(ValvaRia.Spirallo2.ViewModels.RecordingTabViewModel.HasSelectedMeasurement), false, DataSourceUpdateMode.OnPropertyChanged);
-            spinEditSlope.DataBindings.Add("Enabled", recordingViewModel, nameof(ValvaRia.Spirallo2.ViewModels.RecordingTabViewModel.HasSelectedMeasurement), false, DataSourceUpdateMode.OnPropertyChanged);
-            spinEditIntercept.DataBindings.Add("Enabled", recordingViewModel, nameof(ValvaRia.Spirallo2.ViewModels.RecordingTabViewModel.HasSelectedMeasurement), false, DataSourceUpdateMode.OnPropertyChanged);
+            btnStart.DataBindings.Add("Enabled", recordingViewModel, nameof(ValvaRia.Spirallo2.ViewModels.RecordingTabViewModel.CanStart), false, DataSourceUpdateMode.Never);
+            btnPause.DataBindings.Add("Enabled", recordingViewModel, nameof(ValvaRia.Spirallo2.ViewModels.RecordingTabViewModel.CanPause), false, DataSourceUpdateMode.Never);
+            btnStop.DataBindings.Add("Enabled", recordingViewModel, nameof(ValvaRia.Spirallo2.ViewModels.RecordingTabViewModel.CanStop), false, DataSourceUpdateMode.Never);
+            toggleCalibration.DataBindings.Add("Enabled", recordingViewModel, nameof(ValvaRia.Spirallo2.ViewModels.RecordingTabViewModel.HasSelectedMeasurement), false, DataSourceUpdateMode.Never);
+            spinEditSlope.DataBindings.Add("Enabled", recordingViewModel, nameof(ValvaRia.Spirallo2.ViewModels.RecordingTabViewModel.HasSelectedMeasurement), false, DataSourceUpdateMode.Never);
+            spinEditIntercept.DataBindings.Add("Enabled", recordingViewModel, nameof(ValvaRia.Spirallo2.ViewModels.RecordingTabViewModel.HasSelectedMeasurement), false, DataSourceUpdateMode.Never);
 
             // Disable measurement selection during recording
-            listBoxMeasurements.DataBindings.Add("Enabled", recordingViewModel, nameof(ValvaRia.Spirallo2.ViewModels.RecordingTabViewModel.IsNotMeasuring), false, DataSourceUpdateMode.OnPropertyChanged);
-            btnAddNewMeasurement.DataBindings.Add("Enabled", recordingViewModel, nameof(ValvaRia.Spirallo2.ViewModels.RecordingTabViewModel.IsNotMeasuring), false, DataSourceUpdateMode.OnPropertyChanged);
+            listBoxMeasurements.DataBindings.Add("Enabled", recordingViewModel, nameof(ValvaRia.Spirallo2.ViewModels.RecordingTabViewModel.IsNotMeasuring), false, DataSourceUpdateMode.Never);
+            btnAddNewMeasurement.DataBindings.Add("Enabled", recordingViewModel, nameof(ValvaRia.Spirallo2.ViewModels.RecordingTabViewModel.IsNotMeasuring), false, DataSourceUpdateMode.Never);
 
             // Disable mode radio button during recording (laser/ToF switching)
-            chkLaser.DataBindings.Add("Enabled", recordingViewModel, nameof(ValvaRia.Spirallo2.ViewModels.RecordingTabViewModel.IsNotMeasuring), false, DataSourceUpdateMode.OnPropertyChanged);
-            chkToF.DataBindings.Add("Enabled", recordingViewModel, nameof(ValvaRia.Spirallo2.ViewModels.RecordingTabViewModel.IsNotMeasuring), false, DataSourceUpdateMode.OnPropertyChanged);
+            chkLaser.DataBindings.Add("Enabled", recordingViewModel, nameof(ValvaRia.Spirallo2.ViewModels.RecordingTabViewModel.IsNotMeasuring), false, DataSourceUpdateMode.Never);
+            chkToF.DataBindings.Add("Enabled", recordingViewModel, nameof(ValvaRia.Spirallo2.ViewModels.RecordingTabViewModel.IsNotMeasuring), false, DataSourceUpdateMode.Never);
 
             // Disable search and filter during recording
-            searchMeasurements.DataBindings.Add("Enabled", recordingViewModel, nameof(ValvaRia.Spirallo2.ViewModels.RecordingTabViewModel.IsNotMeasuring), false, DataSourceUpdateMode.OnPropertyChanged);
+            searchMeasurements.DataBindings.Add("Enabled", recordingViewModel, nameof(ValvaRia.Spirallo2.ViewModels.RecordingTabViewModel.IsNotMeasuring), false, DataSourceUpdateMode.Never);
 
             // Initialize with currently selected measurement (if any)
             recordingViewModel.SelectedMeasurement = _viewModel.SelectedMeasurement;

@@ -327,7 +327,8 @@ namespace ValvaRia.Spirallo2
                     provider.GetRequiredService<IWinFormsDialogService>(),
                     provider.GetRequiredService<IMeasurementReportDataProviderFactory>())));
                 services.AddTransient<IMeasurementReportDataProviderFactory, MeasurementReportDataProviderFactory>();
-                services.AddTransient<ISpiralloReportDocument, SpiralloReportDocument>();
+                services.AddTransient<ISpiralloReportDocument>(provider => new SpiralloReportDocument(
+                    provider.GetRequiredService<ILogger<SpiralloReportDocument>>()));
                 services.AddTransient<Pipe3DViewModel>(provider => new Pipe3DViewModel(
                     provider.GetRequiredService<IColorMapService>(),
                     provider.GetService<ILogger<Pipe3DViewModel>>()));

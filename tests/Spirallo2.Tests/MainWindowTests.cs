@@ -95,6 +95,20 @@ public sealed class MainWindowTests : IClassFixture<ProgramContainer>
         Assert.Equal(completedCalibration, reopened.Field<ToggleSwitch>("toggleCalibration").IsOn);
     });
 
+    [Fact]
+    public Task ListAndInfoCard_StayEnabledAfterADialog() => UiThread.Run(async () =>
+    {
+        using var window = await MainWindow.OpenAsync();
+        using var dialog = new Form();
+        dialog.Shown += (s, e) => dialog.BeginInvoke(new Action(dialog.Close));
+
+        dialog.ShowDialog(window.View);
+
+        Assert.True(window.Field<CheckButton>("chkToF").Enabled);
+        Assert.True(window.Field<SimpleButton>("btnAddNewMeasurement").Enabled);
+        Assert.True(window.Field<ToggleSwitch>("toggleCalibration").Enabled);
+    });
+
     private static async Task Until(Func<bool> condition)
     {
         for (var waited = 0; !condition(); waited += 50)
@@ -113,6 +127,8 @@ public sealed class MainWindowTests : IClassFixture<ProgramContainer>
         {
             _view = view;
         }
+
+        public MainView View => _view;
 
         public MainViewModel ViewModel => Field<MainViewModel>("_viewModel");
 

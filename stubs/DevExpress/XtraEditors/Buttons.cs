@@ -52,6 +52,12 @@ namespace DevExpress.XtraEditors
         public SimpleButtonImageOptions ImageOptions { get; } = new SimpleButtonImageOptions();
 
         /// <summary>
+        /// Kept, not applied: Mono draws no text at all when the padded text area is lower than
+        /// one line, which the info card's status and mode buttons are.
+        /// </summary>
+        public new Padding Padding { get; set; }
+
+        /// <summary>
         /// False keeps the button out of focus, so clicking it leaves the focus where it was.
         /// </summary>
         public bool AllowFocus

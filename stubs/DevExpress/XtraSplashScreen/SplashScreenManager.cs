@@ -49,6 +49,7 @@ namespace DevExpress.XtraSplashScreen
             var form = (Form)Activator.CreateInstance(type);
             form.Show();
             form.Update();
+            Application.DoEvents();
             Default = new SplashScreenManager(form);
         }
 
