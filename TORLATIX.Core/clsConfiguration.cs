@@ -47,17 +47,20 @@ namespace TORLATIX.Core
         }
 
         /// <summary>
+        /// A missing section or key gives the default.
+        /// </summary>
+        public string GetString(string section, string key, string defaultValue)
+        {
+            return mSections.TryGetValue(section, out Dictionary<string, string>? keys) &&
+                keys.TryGetValue(key, out string? value) ? value : defaultValue;
+        }
+
+        /// <summary>
         /// A missing section or key, or a value that is not true/false, gives the default.
         /// </summary>
         public bool GetBool(string section, string key, bool defaultValue)
         {
-            if (mSections.TryGetValue(section, out Dictionary<string, string>? keys) &&
-                keys.TryGetValue(key, out string? value) &&
-                bool.TryParse(value, out bool result))
-            {
-                return result;
-            }
-            return defaultValue;
+            return bool.TryParse(GetString(section, key, string.Empty), out bool result) ? result : defaultValue;
         }
     }
 }

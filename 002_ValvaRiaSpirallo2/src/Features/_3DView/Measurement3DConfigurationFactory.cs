@@ -18,8 +18,14 @@ internal static class Measurement3DConfigurationFactory
             return null;
         }
 
-        var crxPath = measurement.Paths.CrossFilePath;
+        return CreateFromCrossFile(measurement.Paths.CrossFilePath);
+    }
 
+    /// <summary>
+    /// The 3D configuration of one cross-section file; null as for <see cref="Create"/>.
+    /// </summary>
+    public static I3dConfiguration? CreateFromCrossFile(string? crxPath)
+    {
         if (string.IsNullOrWhiteSpace(crxPath) || !File.Exists(crxPath))
         {
             return null;
