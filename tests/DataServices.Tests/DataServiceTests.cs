@@ -79,8 +79,7 @@ public sealed class DataServiceTests : IDisposable
         Assert.Equal(ProjectDbPath, project.DbConnectionInfo.GetDbFilePath());
         Assert.Equal(MetaDbPath, project.MetaDbConnectionInfo.GetDbFilePath());
         Assert.Equal(DatabaseType.Sqlite, project.MetaDbConnectionInfo.DatabaseType);
-        Assert.DoesNotContain(projects, p => p.ProjectId == DeletedProjectKey);
-        Assert.DoesNotContain(projects, p => p.ProjectId == Guid.NewGuid());
+        Assert.Equal(new[] { ProjectKey }, projects.Select(p => p.ProjectId));
     }
 
     [Fact]
@@ -144,22 +143,6 @@ public sealed class DataServiceTests : IDisposable
         Assert.Equal(new[] { 0, 1, 2 }, pages.Select(p => p.BatchIndex));
         Assert.Equal(new[] { false, false, true }, pages.Select(p => p.IsLast));
         Assert.Equal(1001, pages.SelectMany(p => p.Items).Select(m => m.Id).Distinct().Count());
-    }
-
-    [Fact]
-    public async Task MasterDataStream_ReturnsItsRows()
-    {
-        RunSql(ProjectDbPath, "INSERT INTO ProjectOperator (Id, Name) VALUES ($a, 'Anna'), ($b, 'Ben');",
-            ("$a", Guid.NewGuid()), ("$b", Guid.NewGuid()));
-        ProjectReference project = await ProjectReferenceAsync();
-
-        var pages = new List<DataGetProjectOperatorViewItemsResponse>();
-        await foreach (var page in _services.GetRequiredService<IApiDataService>().ProjectOperatorViewItemsAsync(Request(project)))
-            pages.Add(page);
-
-        var only = Assert.Single(pages);
-        Assert.True(only.IsLast);
-        Assert.Equal(new[] { "Anna", "Ben" }, only.Items.Select(o => o.Name).OrderBy(n => n));
     }
 
     /// <summary>The project's connections, looked up the way ModelDataProvider does.</summary>

@@ -8,15 +8,19 @@ using Microsoft.Extensions.DependencyInjection;
 using TORLATIX.Core;
 using ValvaRia.Spirallo2;
 using ValvaRia.Spirallo2.Models;
+using ValvaRia.Spirallo2.Features.Interfaces;
+using ValvaRia.Spirallo2.ViewModels;
+using ValvaRia.Spirallo2.Views;
 using Xunit;
 
 namespace Spirallo2.Tests;
 
 /// <summary>
-/// The jobs of the main window, on MainView resolved from the container that Program's own
-/// ConfigureServices builds from the startup file of a documents root of the tests' own. The
+/// Start and the jobs of the main window, on MainView resolved from the container that Program's
+/// own ConfigureServices builds from the startup file of a documents root of the tests' own. The
 /// startup file names a project of SQLite databases made from the shipped schema. The licence
-/// check, which Program runs next, is not run: its stand-in always refuses.
+/// check, which Program runs next, refuses on this machine (its library's stand-in always
+/// refuses), so the window is opened from the container as Program would open it behind the check.
 /// </summary>
 public sealed class MainWindowTests : IClassFixture<ProgramContainer>
 {
@@ -108,6 +112,108 @@ public sealed class MainWindowTests : IClassFixture<ProgramContainer>
         Assert.True(window.Field<SimpleButton>("btnAddNewMeasurement").Enabled);
         Assert.True(window.Field<ToggleSwitch>("toggleCalibration").Enabled);
     });
+
+    [Fact]
+    public Task Start_IsRefusedWithoutALicence_AndWithoutAPipeInTheStartupFile() => UiThread.Run(async () =>
+    {
+        var licenceType = typeof(MainView).Assembly.GetType("ValvaRia.Spirallo2.Features.IValvaRiaLicenseProvider")!;
+        var licence = Program().GetRequiredService(licenceType);
+        var refusal = Assert.Throws<TargetInvocationException>(() =>
+            licenceType.GetMethod("Initialize")!.Invoke(licence, new object[] { Application.ProductName + " - " + Application.ProductVersion }));
+        Assert.Equal("MissingLicenseException", refusal.InnerException!.GetType().Name);
+
+        var startupFile = Path.Combine(VXRootPathsProvider.DocumentsRootPath, "ValvaRia.Spirallo2", "spirallo_startup.json");
+        var startup = File.ReadAllText(startupFile);
+        var withoutPipe = System.Text.Json.Nodes.JsonNode.Parse(startup)!;
+        withoutPipe["SpiralloApplication"]!.AsObject().Remove("PipePrimaryKey");
+        File.WriteAllText(startupFile, withoutPipe.ToJsonString());
+        var errorShown = false;
+        using var closer = new System.Windows.Forms.Timer { Interval = 100 };
+        closer.Tick += (s, e) =>
+        {
+            foreach (var dialog in Application.OpenForms.Cast<Form>().Where(f => f.Text == "Startup Error").ToList())
+            {
+                errorShown = true;
+                dialog.Close();
+            }
+        };
+        closer.Start();
+        try
+        {
+            Assert.False(ProgramContainer.ConfigureServices());
+            Assert.True(errorShown);
+        }
+        finally
+        {
+            File.WriteAllText(startupFile, startup);
+        }
+        await Task.CompletedTask;
+    });
+
+    [Theory]
+    [InlineData(false, MeasurementStatus.Completed)]
+    [InlineData(true, MeasurementStatus.Failed)]
+    public Task Recording_StartPauseResumeStop_KeepsTheCamerasVideoAndIndex_AndProcessesIt(bool calibration, MeasurementStatus expected) => UiThread.Run(async () =>
+    {
+        using var window = await MainWindow.OpenAsync();
+        var before = window.ListedIds.ToList();
+        window.Field<SimpleButton>("btnAddNewMeasurement").PerformClick();
+        await Until(() => window.ViewModel.SelectedMeasurement is { } m && !before.Contains(m.MeasurementId));
+        var measurement = window.ViewModel.SelectedMeasurement!;
+        window.Field<ToggleSwitch>("toggleCalibration").IsOn = calibration;
+        var recording = window.Field<RecordingTabView>("recordingTabView").GetViewModel();
+
+        window.Field<SimpleButton>("btnStart").PerformClick();
+        await Until(() => recording.CanPause);
+        await Task.Delay(1000);
+        window.Field<SimpleButton>("btnPause").PerformClick();
+        await Until(() => recording.CanStart);
+        window.Field<SimpleButton>("btnStart").PerformClick();
+        await Until(() => recording.CanPause);
+        await Task.Delay(1000);
+        window.Field<SimpleButton>("btnStop").PerformClick();
+        await Until(() => measurement.Status is MeasurementStatus.Completed or MeasurementStatus.Failed && recording.CurrentViewState == RecordingViewState.Empty);
+
+        Assert.True(File.Exists(measurement.Paths.VideoFilePath));
+        // The index the program makes from the camera's SEI data: a row per frame (10 a second) of
+        // both recorded seconds, not only of the one after the pause.
+        var rows = File.ReadAllLines(measurement.Paths.IndexFilePath).Count(l => l.StartsWith("Val"));
+        Assert.True(rows >= 15, $"{rows} index rows");
+        Assert.Equal(expected, measurement.Status);
+        Assert.Equal(calibration, recording.ProcessingStatus.StartsWith("Error: Laser calibration values were not found"));
+        Assert.Equal(expected == MeasurementStatus.Completed, File.Exists(measurement.Paths.CrossFilePath));
+        using var reopened = await MainWindow.OpenAsync();
+        Assert.Equal(expected, reopened.ViewModel.Measurements.Single(m => m.MeasurementId == measurement.MeasurementId).Status);
+    });
+
+    [Fact]
+    public void Pipe3D_BuildsOneRingPerSection_OnlyWithACrossSectionFile()
+    {
+        var folders = Program().GetRequiredService<IMeasurementDirectoryService>();
+        var measurement = new Measurement
+        {
+            MeasurementId = Guid.NewGuid(),
+            Status = MeasurementStatus.Completed,
+            Paths = folders.CreateMeasurementDirectoryStructure(Guid.NewGuid()),
+        };
+        using var viewModel = Program().GetRequiredService<Pipe3DViewModel>();
+        var setup = typeof(Pipe3DViewModel).GetMethod("Setup", BindingFlags.Instance | BindingFlags.NonPublic)!;
+
+        setup.Invoke(viewModel, new object[] { measurement });
+        Assert.False(viewModel.BuildScene().Success);
+
+        TestData.WriteCrossFile(measurement.Paths.CrossFilePath, (0.5, 150, 150), (1.0, 160, 140), (1.5, 150, 150));
+        setup.Invoke(viewModel, new object[] { measurement });
+        var scene = viewModel.BuildScene();
+
+        Assert.True(scene.Success);
+        // The rings lie along the pipe at the sections' distances from the first; each has a
+        // point per clock division (72) the sections are resampled to.
+        var rings = scene.Meshes[0].Vertices.GroupBy(v => Math.Round(v.Y, 3)).ToList();
+        Assert.Equal(new[] { 0.0, 0.5, 1.0 }, rings.Select(r => r.Key));
+        Assert.All(rings, ring => Assert.Equal(72, ring.Count()));
+        Assert.Equal(1.0f, scene.PipeLengthM, 3);
+    }
 
     private static async Task Until(Func<bool> condition)
     {
@@ -224,9 +330,13 @@ public sealed class ProgramContainer
               "Contractor": { "CompanyName": "Pipe Survey Ltd" }, "Printing": {} }
             """);
 
-        return (bool)typeof(MainView).Assembly.GetType("ValvaRia.Spirallo2.Program")!
-            .GetMethod("ConfigureServices", BindingFlags.Static | BindingFlags.NonPublic)!.Invoke(null, null)!;
+        return ConfigureServices();
     }
+
+    /// <summary>Program's ConfigureServices: reads the startup file and builds the container.</summary>
+    public static bool ConfigureServices() =>
+        (bool)typeof(MainView).Assembly.GetType("ValvaRia.Spirallo2.Program")!
+            .GetMethod("ConfigureServices", BindingFlags.Static | BindingFlags.NonPublic)!.Invoke(null, null)!;
 
     private static string Json(string text) => System.Text.Json.JsonSerializer.Serialize(text);
 

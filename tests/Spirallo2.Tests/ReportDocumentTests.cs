@@ -1,3 +1,4 @@
+using ClosedXML.Excel;
 using Microsoft.Extensions.Logging.Abstractions;
 using ValvaRia.Spirallo2.Features;
 using ValvaRia.Spirallo2.Features.Report;
@@ -7,18 +8,15 @@ using Xunit;
 
 namespace Spirallo2.Tests;
 
-/// <summary>
-/// The report document of a processed measurement, built as the report tab builds it. Compiled once
-/// the XtraPrinting stand-in is in (see the csproj).
-/// </summary>
+/// <summary>The report document of a processed measurement, built as the report tab builds it.</summary>
 public sealed class ReportDocumentTests : IDisposable
 {
     private readonly string _folder = TestData.NewFolder();
 
     [Theory]
-    [InlineData(true, false)]
-    [InlineData(false, true)]
-    public void Build_RendersPages_UnlessThereIsNoScanData(bool withSections, bool expectEmpty)
+    [InlineData(true)]
+    [InlineData(false)]
+    public void Build_RendersPages_UnlessThereIsNoScanData(bool withSections)
     {
         var paths = new MeasurementDirectoryService(_folder).CreateMeasurementDirectoryStructure(Guid.NewGuid());
         if (withSections)
@@ -40,10 +38,13 @@ public sealed class ReportDocumentTests : IDisposable
 
         document.Build(provider, provider, provider, provider, provider);
 
-        Assert.Equal(expectEmpty, document.HasEmptyScanData);
+        Assert.Equal(!withSections, document.HasEmptyScanData);
         var xlsx = Path.Combine(_folder, "report.xlsx");
         document.ExportToXlsx(xlsx);
-        Assert.True(File.Exists(xlsx));
+        // The export puts each page on a worksheet as a picture.
+        using var workbook = new XLWorkbook(xlsx);
+        var pages = workbook.Worksheets.Sum(sheet => sheet.Pictures.Count);
+        Assert.Equal(withSections, pages > 0);
     }
 
     public void Dispose() => Directory.Delete(_folder, true);

@@ -1,14 +1,9 @@
-using Microsoft.Extensions.Logging.Abstractions;
-using LaserScan.Reporting.Engine;
-using ValvaRia.Spirallo2.Features;
 using ValvaRia.Spirallo2.Features.Report;
-using ValvaRia.Spirallo2.Models;
-using ValvaRia.Spirallo2.Services;
 using Xunit;
 
 namespace Spirallo2.Tests;
 
-/// <summary>Report data from a measurement's cross-section file, and its CSV export.</summary>
+/// <summary>Report data from a measurement's cross-section file.</summary>
 public sealed class ReportTests : IDisposable
 {
     private readonly string _folder = TestData.NewFolder();
@@ -48,34 +43,6 @@ public sealed class ReportTests : IDisposable
         }
 
         Assert.Empty(CrossFileParser.LoadScanData(crossFile));
-    }
-
-    [Fact]
-    public void CsvExport_WritesTheHeaderAndOneRowPerSection()
-    {
-        var paths = new MeasurementDirectoryService(_folder).CreateMeasurementDirectoryStructure(Guid.NewGuid());
-        TestData.WriteCrossFile(paths.CrossFilePath, (0.5, 150, 150), (1.0, 160, 140), (1.5, 150, 150), (2.0, 150, 150));
-        var measurement = new Measurement { MeasurementId = Guid.NewGuid(), Paths = paths, Status = MeasurementStatus.Completed };
-        var startup = new SpiralloStartupSettings
-        {
-            SpiralloApplication = new SpiralloApplicationSettings { MhStartName = "S1", MhEndName = "S2" },
-            Contractor = new SpiralloContractorSettings { CompanyName = "Pipe Survey Ltd" },
-            Printing = new SpiralloPrintingSettings { Cell01Label = "Inspector", Cell01Value = "J. Doe" }
-        };
-        var factory = new MeasurementReportDataProviderFactory(
-            NullLogger<MeasurementReportDataProvider>.Instance, new ColorMapService(new SpiralloSettings()));
-        var provider = factory.Create(measurement, startup, new ReportSettings())!;
-        var csvFile = Path.Combine(_folder, "report.csv");
-
-        CsvReportExporter.Export(new SpiralloCsvExportDataProvider(provider, paths), csvFile);
-
-        var lines = File.ReadAllLines(csvFile);
-        Assert.Contains("Contractor;Pipe Survey Ltd", lines);
-        Assert.Contains("Inspector;J. Doe", lines);
-        var table = lines.SkipWhile(l => !l.StartsWith("Distance [m]")).ToArray();
-        Assert.Equal(5, table.Length);
-        Assert.StartsWith("1.000;13.33;", table[2]);
-        Assert.Equal(6 + 72, table[1].Split(';').Length);
     }
 
     public void Dispose() => Directory.Delete(_folder, true);

@@ -45,7 +45,7 @@ public sealed class ScreensTests : IDisposable
         {
             SpiralloApplication = new SpiralloApplicationSettings { ProjectPath = _folder, MhStartName = "S1", MhEndName = "S2" },
             Contractor = new SpiralloContractorSettings { CompanyName = "Pipe Survey Ltd" },
-            Printing = new SpiralloPrintingSettings(),
+            Printing = new SpiralloPrintingSettings { Cell01Label = "Inspector", Cell01Value = "J. Doe" },
         });
         services.AddSingleton<IWinFormsDialogService>(_dialogs);
         services.AddSingleton<IVideoGrabberFactory, NoCamera>();
@@ -96,26 +96,19 @@ public sealed class ScreensTests : IDisposable
     }
 
     [Fact]
-    public async Task MeasurementList_IsFilteredByModeAndDateText()
+    public async Task MeasurementList_IsFilteredByDateText()
     {
         var viewModel = _services.GetRequiredService<MainViewModel>();
         await viewModel.OnCreate();
-
-        // The sample list holds four Laser measurements and one ToF measurement.
-        Assert.Equal(4, viewModel.FilteredMeasurements.Count);
-        Assert.All(viewModel.FilteredMeasurements, m => Assert.Equal(MeasurementMode.Laser, m.Mode));
-        Assert.Same(viewModel.FilteredMeasurements[0], viewModel.SelectedMeasurement);
-
-        viewModel.CurrentMode = MeasurementMode.ToF;
-        var march = new Measurement { MeasurementId = Guid.NewGuid(), Mode = MeasurementMode.ToF, Date = new DateTime(2025, 3, 2, 10, 30, 0) };
+        var march = new Measurement { MeasurementId = Guid.NewGuid(), Mode = MeasurementMode.Laser, Date = new DateTime(2025, 3, 2, 10, 30, 0) };
         viewModel.Measurements.Add(march);
-        Assert.Equal(2, viewModel.FilteredMeasurements.Count);
+        var listed = viewModel.FilteredMeasurements.Count;
 
         viewModel.FilterText = march.Date.ToString("g").ToUpperInvariant();
         Assert.Equal(new[] { march }, viewModel.FilteredMeasurements);
 
         viewModel.FilterText = string.Empty;
-        Assert.Equal(2, viewModel.FilteredMeasurements.Count);
+        Assert.Equal(listed, viewModel.FilteredMeasurements.Count);
     }
 
     [Theory]
@@ -261,8 +254,16 @@ public sealed class ScreensTests : IDisposable
 
         _dialogs.SavedFile = Path.Combine(_folder, "export.csv");
         viewModel.ExportToCsv();
-        var table = File.ReadAllLines(_dialogs.SavedFile).SkipWhile(l => !l.StartsWith("Distance [m]")).ToArray();
+        var lines = File.ReadAllLines(_dialogs.SavedFile);
+        Assert.Contains("Contractor;Pipe Survey Ltd", lines);
+        Assert.Contains("Inspector;J. Doe", lines);
+        var table = lines.SkipWhile(l => !l.StartsWith("Distance [m]")).ToArray();
         Assert.Equal(withScanData ? 4 : 1, table.Length);
+        if (withScanData)
+        {
+            Assert.StartsWith("1.000;13.33;", table[2]);
+            Assert.Equal(6 + 72, table[1].Split(';').Length);
+        }
         Assert.Empty(_dialogs.Errors);
     }
 

@@ -1,6 +1,10 @@
 using System.Globalization;
 using System.Text;
 
+// Mono's System.Drawing draws text through Pango and cairo, which crash when several threads draw
+// at once; the test classes paint windows and render reports, so they run one after another.
+[assembly: Xunit.CollectionBehavior(DisableTestParallelization = true)]
+
 namespace Spirallo2.Tests;
 
 /// <summary>Files the tests make: a video index file (VIF) and cross-section files.</summary>

@@ -128,6 +128,14 @@ public class RecordingTabViewModel
         CanPause = true;
         CanStop = true;
 
+        // Start after Pause goes on with the paused recorder and its file.
+        if (_currentRecorder is not null)
+        {
+            await _currentRecorder.ResumeAsync(SelectedMeasurement.RecordingStartCancellationTokenSource.Token);
+            SelectedMeasurement.RecordingStartCancellationTokenSource = null;
+            return;
+        }
+
         try
         {
             _currentRecorder = _spiralloRecorderFactory.Create(CurrentMode);
