@@ -114,7 +114,7 @@ public sealed class MainWindowTests : IClassFixture<ProgramContainer>
     });
 
     [Fact]
-    public Task Start_IsRefusedWithoutALicence_AndWithoutAPipeInTheStartupFile() => UiThread.Run(async () =>
+    public Task Start_IsRefusedWithoutALicence_AndWithoutAPipeInTheStartupFile() => UiThread.Run(() =>
     {
         var licenceType = typeof(MainView).Assembly.GetType("ValvaRia.Spirallo2.Features.IValvaRiaLicenseProvider")!;
         var licence = Program().GetRequiredService(licenceType);
@@ -147,7 +147,7 @@ public sealed class MainWindowTests : IClassFixture<ProgramContainer>
         {
             File.WriteAllText(startupFile, startup);
         }
-        await Task.CompletedTask;
+        return Task.CompletedTask;
     });
 
     [Theory]

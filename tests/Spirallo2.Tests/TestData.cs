@@ -1,8 +1,9 @@
 using System.Globalization;
 using System.Text;
 
-// Mono's System.Drawing draws text through Pango and cairo, which crash when several threads draw
-// at once; the test classes paint windows and render reports, so they run one after another.
+// Mono's System.Drawing draws text through Pango and cairo, which are not safe to use from several
+// threads at once (a parallel run crashed in them); the test classes paint windows and render
+// reports, so they run one after another.
 [assembly: Xunit.CollectionBehavior(DisableTestParallelization = true)]
 
 namespace Spirallo2.Tests;
