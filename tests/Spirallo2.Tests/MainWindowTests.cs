@@ -122,7 +122,7 @@ public sealed class MainWindowTests : IClassFixture<ProgramContainer>
             licenceType.GetMethod("Initialize")!.Invoke(licence, new object[] { Application.ProductName + " - " + Application.ProductVersion }));
         Assert.Equal("MissingLicenseException", refusal.InnerException!.GetType().Name);
 
-        var startupFile = Path.Combine(VXRootPathsProvider.DocumentsRootPath, "ValvaRia.Spirallo2", "spirallo_startup.json");
+        var startupFile = ProgramContainer.StartupFile;
         var startup = File.ReadAllText(startupFile);
         var withoutPipe = System.Text.Json.Nodes.JsonNode.Parse(startup)!;
         withoutPipe["SpiralloApplication"]!.AsObject().Remove("PipePrimaryKey");
@@ -323,8 +323,8 @@ public sealed class ProgramContainer
                 "DbConnectionInfo": { "DatabaseType": "Sqlite", "Datasource": {{Json(projectFolder)}}, "DatabaseName": "project.db" },
                 "MetaDbConnectionInfo": { "DatabaseType": "Sqlite", "Datasource": {{Json(projectFolder)}}, "DatabaseName": "meta.db" } } ]
             """);
-        Directory.CreateDirectory(Path.Combine(root, "ValvaRia.Spirallo2"));
-        File.WriteAllText(Path.Combine(root, "ValvaRia.Spirallo2", "spirallo_startup.json"), $$"""
+        Directory.CreateDirectory(Path.GetDirectoryName(StartupFile)!);
+        File.WriteAllText(StartupFile, $$"""
             { "SpiralloApplication": { "ProjectPath": {{Json(projectFolder)}}, "ProjectPrimaryKey": "{{project}}", "PipePrimaryKey": "{{pipe}}",
                                        "MhStartName": "MH1", "MhEndName": "MH2" },
               "Contractor": { "CompanyName": "Pipe Survey Ltd" }, "Printing": {} }
@@ -332,6 +332,9 @@ public sealed class ProgramContainer
 
         return ConfigureServices();
     }
+
+    /// <summary>Where Program looks for the startup file: under the documents root Build sets.</summary>
+    public static string StartupFile => Path.Combine(VXRootPathsProvider.DocumentsRootPath, "ValvaRia.Spirallo2", "spirallo_startup.json");
 
     /// <summary>Program's ConfigureServices: reads the startup file and builds the container.</summary>
     public static bool ConfigureServices() =>

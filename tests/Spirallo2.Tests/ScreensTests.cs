@@ -100,6 +100,7 @@ public sealed class ScreensTests : IDisposable
     {
         var viewModel = _services.GetRequiredService<MainViewModel>();
         await viewModel.OnCreate();
+        Assert.Same(viewModel.FilteredMeasurements[0], viewModel.SelectedMeasurement);
         var march = new Measurement { MeasurementId = Guid.NewGuid(), Mode = MeasurementMode.Laser, Date = new DateTime(2025, 3, 2, 10, 30, 0) };
         viewModel.Measurements.Add(march);
         var listed = viewModel.FilteredMeasurements.Count;
