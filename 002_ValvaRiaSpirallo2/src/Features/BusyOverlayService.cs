@@ -44,7 +44,7 @@ public sealed class BusyOverlayService : IBusyOverlayService, IDisposable
             // Set static field BEFORE show so the form constructor picks it up
             BusySplashForm.InitialMessage = message;
 
-            SplashScreenManager.ShowForm(typeof(BusySplashForm));
+            SplashScreenManager.ShowForm(owner, typeof(BusySplashForm));
             BusySplashForm.InitialMessage = null;
 
             // Update message in case caller passed a different message than the default

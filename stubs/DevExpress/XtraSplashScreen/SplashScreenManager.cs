@@ -43,10 +43,24 @@ namespace DevExpress.XtraSplashScreen
         /// Creates the splash form on the calling (UI) thread and shows it at once; a splash
         /// already shown is closed first.
         /// </summary>
-        public static void ShowForm(Type type)
+        public static void ShowForm(Type type) => ShowForm(null, type);
+
+        /// <summary>
+        /// As ShowForm(type), with the splash owned by and centered over parentForm.
+        /// </summary>
+        public static void ShowForm(Form parentForm, Type type)
         {
             CloseForm();
             var form = (Form)Activator.CreateInstance(type);
+            if (parentForm is not null)
+            {
+                form.Owner = parentForm;
+                form.StartPosition = FormStartPosition.Manual;
+                form.Location = new System.Drawing.Point(
+                    parentForm.Left + (parentForm.Width - form.Width) / 2,
+                    parentForm.Top + (parentForm.Height - form.Height) / 2);
+            }
+
             form.Show();
             form.Update();
             Application.DoEvents();
