@@ -149,6 +149,15 @@ public sealed class ScreensTests : IDisposable
         {
             Assert.StartsWith("Error: Laser calibration values were not found", viewModel.ProcessingStatus);
         }
+
+        // The stored video picked again is processed again, and it and its index stay as they are.
+        var video = File.ReadAllBytes(measurement.Paths.VideoFilePath);
+        var index = File.ReadAllBytes(measurement.Paths.IndexFilePath);
+        _dialogs.PickedFile = measurement.Paths.VideoFilePath;
+        await viewModel.ImportMeasurementAsync(_ => { });
+        Assert.Equal(expected, measurement.Status);
+        Assert.Equal(video, File.ReadAllBytes(measurement.Paths.VideoFilePath));
+        Assert.Equal(index, File.ReadAllBytes(measurement.Paths.IndexFilePath));
     }
 
     [Fact]

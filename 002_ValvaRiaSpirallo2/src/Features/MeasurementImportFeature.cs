@@ -124,7 +124,10 @@ namespace ValvaRia.Spirallo2.Features
             {
                 // The copy runs on a thread-pool thread so large videos do not block the caller's
                 // thread.
-                await Task.Run(() => File.Copy(selectedFilePath, targetVideoPath, overwrite: true));
+                if (!string.Equals(Path.GetFullPath(selectedFilePath), Path.GetFullPath(targetVideoPath), StringComparison.OrdinalIgnoreCase))
+                {
+                    await Task.Run(() => File.Copy(selectedFilePath, targetVideoPath, overwrite: true));
+                }
                 _logger?.LogInformation("Copied video file to {TargetPath}", targetVideoPath);
             }
             catch (Exception ex)
@@ -192,6 +195,11 @@ namespace ValvaRia.Spirallo2.Features
                     $"Companion VIF file not found for video '{sourceVideoPath}'. " +
                     $"Expected at: {possibleVifPath}",
                     possibleVifPath);
+            }
+
+            if (string.Equals(Path.GetFullPath(possibleVifPath), Path.GetFullPath(targetVifPath), StringComparison.OrdinalIgnoreCase))
+            {
+                return;
             }
 
             try
