@@ -224,11 +224,19 @@ public class MeasurementReportDataProvider : IReportOptions, IReportScanStats, I
             // names unique when two images round to the same range, e.g.
             // SS_000120_000450_0003.png.
             string targetPath = Path.Combine(targetDir, $"SS_{minDist:000000}_{maxDist:000000}_{index:0000}.png");
-            using var bitmap = new Bitmap(image.FilePath);
-            // Mirrored horizontally so the strip runs in the same direction as the reversed
-            // distance axis.
-            bitmap.RotateFlip(RotateFlipType.RotateNoneFlipX);
-            bitmap.Save(targetPath, ImageFormat.Png);
+            try
+            {
+                using var bitmap = new Bitmap(image.FilePath);
+                // Mirrored horizontally so the strip runs in the same direction as the reversed
+                // distance axis.
+                bitmap.RotateFlip(RotateFlipType.RotateNoneFlipX);
+                bitmap.Save(targetPath, ImageFormat.Png);
+            }
+            catch (Exception ex)
+            {
+                // An unreadable or locked image is skipped so the report still renders.
+                _logger.LogWarning(ex, "Side-scan image {FilePath} could not be mirrored and is skipped.", image.FilePath);
+            }
         }
 
         return targetDir;
