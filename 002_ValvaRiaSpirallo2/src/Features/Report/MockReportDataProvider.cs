@@ -252,7 +252,7 @@ public class MockReportDataProvider : IReportOptions, IReportScanStats, IReportH
         {
             // The bitmap is built from a stream opened here, and any read or decode error is
             // reported as no image.
-            using var stream = new FileStream(path, FileMode.Open, FileAccess.Read);
+            var stream = new MemoryStream(File.ReadAllBytes(path));
             return new Bitmap(stream);
         }
         catch
