@@ -153,6 +153,9 @@ internal sealed class PipeMeshBuilder
                 // the index.
                 if (slice < slices - 1 && degreesPerSlice[slice] > degreesPerSlice[slice + 1])
                 {
+                    // Both points are kept within the next ring before their angles are read.
+                    i3 = Math.Min(i3, startIndexPlusPlus);
+                    i4 = Math.Min(i4, startIndexPlusPlus);
                     // A negative difference is wrapped by adding 360, so angles that cross 0
                     // degrees still give a forward gap.
                     double deg = vertices[i3].Degree < vertices[i2].Degree
