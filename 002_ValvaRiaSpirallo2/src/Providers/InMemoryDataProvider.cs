@@ -61,6 +61,7 @@ public class InMemoryDataProvider : IModelDataProvider, ISectionMeasurementModel
         // The directory structure is created before the item becomes visible, so any bound UI sees
         // a measurement with Paths already set.
         Measurement measurement = CreateNewMeasurement(type);
+        measurement.SectionId = sectionId;
         MeasurementPaths paths = _directoryService.CreateMeasurementDirectoryStructure(measurement.MeasurementId);
         measurement.Paths = paths;
         // Ensure UI-bound collection changes happen on the UI thread
@@ -85,7 +86,7 @@ public class InMemoryDataProvider : IModelDataProvider, ISectionMeasurementModel
 
 
     /// <summary>
-    /// The returned SectionId is a fresh Guid, not the section passed to CreateNewMeasurementAsync.
+    /// The returned SectionId is a fresh Guid; CreateNewMeasurementAsync sets the section it was given.
     /// </summary>
     private Measurement CreateNewMeasurement(PipelineMeasurementType type)
     {
