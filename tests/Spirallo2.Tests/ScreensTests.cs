@@ -77,7 +77,7 @@ public sealed class ScreensTests : IDisposable
             provider.GetRequiredService<ILogger<VideoTabViewModel>>(),
             provider.GetRequiredService<IModelDataProvider>(),
             provider.GetRequiredService<IDispatcherService>(),
-            false)));
+            provider.GetService<SpiralloStartupSettings>()!.SpiralloApplication.ReverseScan)));
         services.AddTransient(provider => ViewModelSource.Create(() => new RecordingTabViewModel(
             provider.GetRequiredService<ILogger<RecordingTabViewModel>>(),
             provider.GetRequiredService<ISpiralloMeasurementProcessingFeature>(),
@@ -187,6 +187,20 @@ public sealed class ScreensTests : IDisposable
         Assert.Equal(rightmost, result!.Point);
         Assert.Equal(viewModel.CurrentPipeCrossSection.Ovality.ToString("P"), result.OvalityText);
         Assert.Null(viewModel.FindClosestPoint(200, 200));
+    }
+
+    [Fact]
+    public async Task VideoTab_ChartsAReverseScanFromTheOtherEnd()
+    {
+        _services.GetRequiredService<SpiralloStartupSettings>().SpiralloApplication.ReverseScan = true;
+        var viewModel = _services.GetRequiredService<VideoTabViewModel>();
+        var measurement = NewMeasurement(MeasurementStatus.Completed);
+        TestData.WriteCrossFile(measurement.Paths.CrossFilePath, (0.6, 160, 140), (1.0, 150, 150));
+        viewModel.SelectedMeasurement = measurement;
+
+        await viewModel.LoadChartDataAsync();
+
+        Assert.Equal(new[] { (0.6, 0.0), (1.0, 13.33) }, viewModel.ChartData.Select(p => (Math.Round(p.X, 3), Math.Round(p.Y, 2))));
     }
 
     [Fact]

@@ -126,6 +126,7 @@ public class VideoTabViewModel
   private ReportDataPoint[] _scanData = [];
   private VideoIndexParser _videoIndex = VideoIndexParser.Parse(string.Empty);
   private int _currentScanIndex = -1;
+  private int _chartLoadVersion;
 
   /// <summary>
   /// Whether the scan order should be reversed (e.g. for last-to-first scanning).
@@ -233,6 +234,7 @@ public class VideoTabViewModel
   /// </summary>
   public async Task LoadChartDataAsync()
   {
+    var version = ++_chartLoadVersion;
     _scanData = [];
     _videoIndex = VideoIndexParser.Parse(string.Empty);
     _currentScanIndex = -1;
@@ -263,17 +265,15 @@ public class VideoTabViewModel
         return raw;
       });
 
+      if (version != _chartLoadVersion)
+        return;
+
       if (data.Length == 0)
       {
         _logger?.LogWarning("No scan data loaded from {CrossFilePath}. Chart will be empty.", crossFilePath);
         ChartData = [];
         return;
       }
-
-      // Reverse scan direction when vertical reflection is applied.
-      // Must happen AFTER OvalityPC was computed in the parser.
-      if (_reverseScan)
-        data = CrossFileParser.ReverseScanData(data);
 
       _scanData = data;
 
@@ -300,7 +300,8 @@ public class VideoTabViewModel
     catch (Exception ex)
     {
       _logger?.LogError(ex, "Failed to load chart data from {CrossFilePath}.", crossFilePath);
-      ChartData = [];
+      if (version == _chartLoadVersion)
+        ChartData = [];
     }
   }
 
