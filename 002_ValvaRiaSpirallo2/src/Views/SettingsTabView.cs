@@ -434,7 +434,7 @@ public class SettingsTabView : XtraUserControl
         // counted when collapsed.
         foreach (Control ctrl in panelVisualizationCard.Controls)
         {
-            if (ctrl.Visible && ctrl.Bottom > bottom)
+            if ((ctrl != panelColorMapBody || expanded) && ctrl.Bottom > bottom)
             {
                 bottom = ctrl.Bottom;
             }
