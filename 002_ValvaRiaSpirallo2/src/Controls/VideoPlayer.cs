@@ -9,8 +9,7 @@ namespace ValvaRia.Spirallo2.Controls;
 
 /// <summary>
 /// Shows a LibVLC media player in a panel, with play/pause, a position track bar and mute bound to
-/// the player's view model. The distance the view model reads from the video time is offered as
-/// CurrentDistance for the tab's distance label.
+/// the player's view model.
 /// </summary>
 public class VideoPlayer : XtraUserControl
 {
@@ -21,7 +20,6 @@ public class VideoPlayer : XtraUserControl
     private readonly CheckButton _muteChk;
     private MediaPlayer? _mediaPlayer;
     private Form? _fullScreenForm;
-    private string _currentDistance = VideoPlayerViewModel.EMPTY_VALUE;
 
     public VideoPlayer()
     {
@@ -49,25 +47,6 @@ public class VideoPlayer : XtraUserControl
         EnableControls(false);
     }
 
-    /// <summary>
-    /// The travelled distance at the current video time, as text.
-    /// </summary>
-    public string CurrentDistance
-    {
-        get => _currentDistance;
-        private set
-        {
-            if (_currentDistance == value)
-            {
-                return;
-            }
-            _currentDistance = value;
-            CurrentDistanceChanged?.Invoke(this, EventArgs.Empty);
-        }
-    }
-
-    public event EventHandler? CurrentDistanceChanged;
-
     public VideoPlayerViewModel GetViewModel() => _mvvmContext.GetViewModel<VideoPlayerViewModel>();
 
     private void InitializeBindings()
@@ -80,7 +59,6 @@ public class VideoPlayer : XtraUserControl
         fluent.SetTrigger(vm => vm.VideoTrackMaximum, maximum => _videoTrack.Properties.Maximum = maximum);
         fluent.SetBinding(_videoTrack, c => c.Value, vm => vm.VideoTrackValue);
         fluent.WithEvent<EventArgs>(_videoTrack, nameof(TrackBarControl.EditValueChanged)).EventToCommand(vm => (Action)vm.VideoTrackScroll);
-        fluent.SetTrigger(vm => vm.CurrentDistance, distance => CurrentDistance = distance);
         fluent.SetTrigger(vm => vm.MuteVideo, mute =>
         {
             if (_mediaPlayer != null)

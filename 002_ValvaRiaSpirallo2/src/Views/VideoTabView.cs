@@ -656,7 +656,6 @@ namespace ValvaRia.Spirallo2.Views
             this.distanceValue.Size = new Size(66, 13);
             this.distanceValue.TabIndex = 11;
             this.distanceValue.Text = "distanceValue";
-            this.distanceValue.DataBindings.Add("Text", this.videoPlayer, "CurrentDistance", false, DataSourceUpdateMode.OnPropertyChanged);
             // 
             // frontalPlanePanel
             // 
