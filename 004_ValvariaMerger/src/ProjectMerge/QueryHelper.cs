@@ -106,24 +106,18 @@ namespace Valvaria.Merger.ProjectMerge
             var constraint = new ConstraintWrapper(index, reader.ToDictionary(readerColumns));
             logger.Debug(ValvaRiaMergerTranslations.ResolvingUniqueIndexLog, constraint.Values.ToLoggable());
             
-            // The order-number lookups and the key listing are independent reads, so they run
-            // concurrently. The master lookup favours the maximum order when the source wins and
-            // the secondary favours the opposite end; both prefer undeleted rows.
-            var targetOrderNumberTask = QueryHelper.GetTargetOrderNumber(commandGenerator, table.Database, constraint, token, sourceWins, true);
-            var secondaryOrderNumberTask = QueryHelper.GetTargetOrderNumber(commandGenerator, table.Database, constraint, token, !sourceWins, true);
-            var allPrimaryKeysTask = QueryHelper.GetAllPrimaryKeysAsync(commandGenerator, table.Database, constraint, token);
-            await Task.WhenAll(targetOrderNumberTask, secondaryOrderNumberTask, allPrimaryKeysTask);
-            var targetOrderNumber = targetOrderNumberTask.Result;
-            var secondaryOrderNumber = secondaryOrderNumberTask.Result;
-            var allPrimaryKeys = allPrimaryKeysTask.Result;
+            // The order-number lookups and the key listing are independent reads; they run one
+            // after another because they share one connection. The master lookup favours the
+            // maximum order when the source wins and the secondary favours the opposite end; both
+            // prefer undeleted rows.
+            var targetOrderNumber = await QueryHelper.GetTargetOrderNumber(commandGenerator, table.Database, constraint, token, sourceWins, true);
+            var secondaryOrderNumber = await QueryHelper.GetTargetOrderNumber(commandGenerator, table.Database, constraint, token, !sourceWins, true);
+            var allPrimaryKeys = await QueryHelper.GetAllPrimaryKeysAsync(commandGenerator, table.Database, constraint, token);
             
-            var masterPrimaryKeyTask = QueryHelper.GetMasterPrimaryKeyAsync(commandGenerator, table.Database, constraint, targetOrderNumber, token, true);
+            var masterPrimaryKey = await QueryHelper.GetMasterPrimaryKeyAsync(commandGenerator, table.Database, constraint, targetOrderNumber, token, true);
             // The secondary key is looked up without preferring undeleted rows, unlike the master
             // key.
-            var secondaryPrimaryKeyTask = QueryHelper.GetMasterPrimaryKeyAsync(commandGenerator, table.Database, constraint, secondaryOrderNumber, token, false);
-            await Task.WhenAll(masterPrimaryKeyTask, secondaryPrimaryKeyTask);
-            var masterPrimaryKey = masterPrimaryKeyTask.Result;
-            var secondaryPrimaryKey = secondaryPrimaryKeyTask.Result;
+            var secondaryPrimaryKey = await QueryHelper.GetMasterPrimaryKeyAsync(commandGenerator, table.Database, constraint, secondaryOrderNumber, token, false);
 
             if (masterPrimaryKey != null && secondaryPrimaryKey != null)
             {
