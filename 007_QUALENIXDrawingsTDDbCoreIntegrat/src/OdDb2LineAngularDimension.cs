@@ -70,22 +70,23 @@ public partial class OdDb2LineAngularDimension : OdDbDimension
       return temp.Handle;
     } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdEmptyInput e) {
       TD_DbCoreIntegrated_Globals.throw_native_OdError(e);
-      // The native throw call is not known to the compiler to end the method. This rethrow gives
-      // the catch path an exit, because the method must return an IntPtr on every path.
-      throw e;
+      // The native throw call is not known to the compiler to end the method. The zero handle
+      // returned after it gives the catch path an exit, because the method must return an IntPtr
+      // on every path.
+      return System.IntPtr.Zero;
     } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdOtherInput e) {
       TD_DbCoreIntegrated_Globals.throw_native_OdError(e);
       // Same reason as above: without a throw or return here, the method would not compile.
-      throw e;
+      return System.IntPtr.Zero;
     } catch (QUALENIX.Kernel.TD_RootIntegrated.OdError e) {
       TD_DbCoreIntegrated_Globals.throw_native_OdError(e);
       // Same reason as above: every catch in a value-returning callback needs its own exit.
-      throw e;
+      return System.IntPtr.Zero;
     } catch (System.Exception e) {
       TD_DbCoreIntegrated_Globals.throw_native_exception_string(e.ToString());
       // Same reason as above. The native side has already received the text of the exception
-      // before this rethrow.
-      throw e;
+      // before the zero handle is returned.
+      return System.IntPtr.Zero;
     }
   }
 

@@ -63,25 +63,26 @@ public partial class OdDb2dPolyline : OdDbCurve {
   private IntPtr SwigDirectorMethodid() {
     // The body is wrapped in an immediately invoked lambda so that try/catch can be used in an
     // expression that must yield an IntPtr. Each catch passes the error to the native side and
-    // then rethrows, because the compiler requires every path of a value-returning block to return
-    // or throw.
+    // then returns a zero handle, because the compiler requires every path of a value-returning
+    // block to return.
     return new Func<IntPtr>(() => {
       try {
         return QUALENIX.Kernel.TD_RootIntegrated.OdDbStub.getCPtr(id()).Handle;
       } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdEmptyInput e) {
         TD_DbCoreIntegrated_Globals.throw_native_OdError(e);
-        // This rethrow exists only to satisfy the compiler's definite-return rule. Whether it is
-        // ever reached depends on throw_native_OdError.
-        throw e;
+        // After the error is handed to the native side, a zero handle is returned. This
+        // satisfies the compiler's definite-return rule. Whether it is ever reached depends on
+        // throw_native_OdError.
+        return IntPtr.Zero;
       } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdOtherInput e) {
         TD_DbCoreIntegrated_Globals.throw_native_OdError(e);
-        throw e;
+        return IntPtr.Zero;
       } catch (QUALENIX.Kernel.TD_RootIntegrated.OdError e) {
         TD_DbCoreIntegrated_Globals.throw_native_OdError(e);
-        throw e;
+        return IntPtr.Zero;
       } catch (Exception e) {
         TD_DbCoreIntegrated_Globals.throw_native_exception_string(e.ToString());
-        throw e;
+        return IntPtr.Zero;
       }
     })();
   }

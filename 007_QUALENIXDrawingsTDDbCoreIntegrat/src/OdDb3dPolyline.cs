@@ -75,8 +75,9 @@ namespace QUALENIX.Drawings.TD_DbCoreIntegrated {
     }
 
     /// <summary>
-    /// The body runs inside a Func, so every catch path must either return or throw. The `throw ex`
-    /// lines satisfy the compiler. They are reached only if the native throw call returns control.
+    /// The body runs inside a Func, so every catch path must return a value. After the error is
+    /// handed to the native side, each catch returns a zero handle, which satisfies the compiler.
+    /// That return is reached only if the native throw call returns control.
     /// </summary>
     private global::System.IntPtr SwigDirectorMethodid() {
       global::System.IntPtr swig_r = new global::System.Func<global::System.IntPtr>(() => {
@@ -88,20 +89,19 @@ try {
 }
 catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdEmptyInput ex) {
 TD_DbCoreIntegrated_Globals.throw_native_OdError(ex);
-  // Rethrowing with `throw ex` resets the stack trace of the managed exception.
-  throw ex;
+  return global::System.IntPtr.Zero;
 }
 catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdOtherInput ex) {
 TD_DbCoreIntegrated_Globals.throw_native_OdError(ex);
-  throw ex;
+  return global::System.IntPtr.Zero;
 }
 catch (QUALENIX.Kernel.TD_RootIntegrated.OdError ex) {
   TD_DbCoreIntegrated_Globals.throw_native_OdError(ex);
-  throw ex;
+  return global::System.IntPtr.Zero;
 }
 catch (global::System.Exception ex) {
   TD_DbCoreIntegrated_Globals.throw_native_exception_string(ex.ToString());
-  throw ex;
+  return global::System.IntPtr.Zero;
 }}
 ).Invoke();
       return swig_r;

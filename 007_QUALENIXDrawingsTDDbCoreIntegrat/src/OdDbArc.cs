@@ -66,9 +66,9 @@ public partial class OdDbArc : OdDbCurve {
   }
 
   /// <summary>
-  /// The body is wrapped in a lambda that is invoked at once, and every catch ends in a throw. This
-  /// lets the compiler accept a value-returning method whose catch clauses hand the error to native
-  /// code.
+  /// The body is wrapped in a lambda that is invoked at once, and every catch ends by returning a
+  /// zero handle. This lets the compiler accept a value-returning method whose catch clauses hand
+  /// the error to native code.
   /// </summary>
   private IntPtr SwigDirectorMethodid() {
     return ((System.Func<IntPtr>)(
@@ -81,18 +81,19 @@ public partial class OdDbArc : OdDbCurve {
     }
     catch (OdEdEmptyInput e) {
       TD_DbCoreIntegrated_Globals.throw_native_OdError(e);
-      // This rethrow is required by the compiler because the method must return or throw on every
-      // path. It is reached only if throw_native_OdError returns.
-      throw e;
+      // After the error is handed to the native side, a zero handle is returned. The compiler
+      // requires it because the method must return a value on every path. It is reached only if
+      // throw_native_OdError returns.
+      return IntPtr.Zero;
     } catch (OdEdOtherInput e) {
       TD_DbCoreIntegrated_Globals.throw_native_OdError(e);
-      throw e;
+      return IntPtr.Zero;
     } catch (OdError e) {
       TD_DbCoreIntegrated_Globals.throw_native_OdError(e);
-      throw e;
+      return IntPtr.Zero;
     } catch (Exception e) {
       TD_DbCoreIntegrated_Globals.throw_native_exception_string(e.ToString());
-      throw e;
+      return IntPtr.Zero;
     }
   }
 )).Invoke();

@@ -71,8 +71,8 @@ namespace QUALENIX.Drawings.TD_DbCoreIntegrated {
     }
 
     /// <summary>
-    /// The body runs inside an immediately invoked lambda so that every catch branch can end in a
-    /// throw, which lets the compiler accept a path with no return value. The handle returned on
+    /// The body runs inside an immediately invoked lambda so that every catch branch can end by
+    /// returning a zero handle, which gives each catch path its value. The handle returned on
     /// success points to the stub behind the managed id().
     /// </summary>
     private global::System.IntPtr SwigDirectorMethodid() {
@@ -82,19 +82,19 @@ namespace QUALENIX.Drawings.TD_DbCoreIntegrated {
         return returnRef.Handle;
       } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdEmptyInput e) {
         TD_DbCoreIntegrated_Globals.throw_native_OdError(e);
-        // Reached only if throw_native_OdError returns control; this rethrow of the same exception
-        // object keeps the method from finishing without a result.
-        throw e;
+        // Reached only if throw_native_OdError returns control; the zero handle returned after
+        // the error is handed to the native side keeps the method from finishing without a result.
+        return global::System.IntPtr.Zero;
       } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdOtherInput e) {
         TD_DbCoreIntegrated_Globals.throw_native_OdError(e);
-        throw e;
+        return global::System.IntPtr.Zero;
       } catch (QUALENIX.Kernel.TD_RootIntegrated.OdError e) {
         TD_DbCoreIntegrated_Globals.throw_native_OdError(e);
-        throw e;
+        return global::System.IntPtr.Zero;
       } 
       catch (System.Exception e) {
         TD_DbCoreIntegrated_Globals.throw_native_exception_string(e.ToString());
-        throw e;
+        return global::System.IntPtr.Zero;
       } }).Invoke();
     }
 

@@ -68,28 +68,28 @@ public partial class OdDbAttributeDefinition : OdDbText {
   }
 
   private global::System.IntPtr SwigDirectorMethodid() {
-      // The body is wrapped in a lambda so that every catch can end in a bare throw. This gives
-      // the compiler a returning or throwing path in each branch. The bare throw rethrows the
-      // managed exception only if the native raise call returns to managed code.
+      // The body is wrapped in a lambda so that every catch can end in a return. This gives the
+      // compiler a returning path in each branch. After the error is handed to the native side, a
+      // zero handle is returned if the native raise call returns to managed code.
       return new Func<global::System.IntPtr>(() => {try {
       global::System.Runtime.InteropServices.HandleRef ret__ = OdDbStub.getCPtr(id());
       return (global::System.IntPtr)ret__.Handle;
     } 
     catch (global::QUALENIX.Kernel.TD_RootIntegrated.OdEdEmptyInput e) {
       TD_DbCoreIntegrated_Globals.throw_native_OdError(e);
-      throw;
+      return global::System.IntPtr.Zero;
     }
  catch (global::QUALENIX.Kernel.TD_RootIntegrated.OdEdOtherInput e) {
       TD_DbCoreIntegrated_Globals.throw_native_OdError(e);
-      throw;
+      return global::System.IntPtr.Zero;
     }
  catch (global::QUALENIX.Kernel.TD_RootIntegrated.OdError e) {
       TD_DbCoreIntegrated_Globals.throw_native_OdError(e);
-      throw;
+      return global::System.IntPtr.Zero;
     }
  catch (global::System.Exception e) {
       TD_DbCoreIntegrated_Globals.throw_native_exception_string(e.ToString());
-      throw;
+      return global::System.IntPtr.Zero;
     }
 }
 ).Invoke();

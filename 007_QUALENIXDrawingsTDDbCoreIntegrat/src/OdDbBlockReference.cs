@@ -70,24 +70,23 @@ public partial class OdDbBlockReference : OdDbEntity {
 
   /// <summary>
   /// Unlike the void callbacks, this one has to return a value, so after the native error is raised
-  /// the exception is thrown again. That leaves no path that ends without a return.
+  /// a zero handle is returned. That leaves no path that ends without a return.
   /// </summary>
   private IntPtr SwigDirectorMethodid() {
     try {
       return (OdDbStub.getCPtr(id())).Handle;
     } catch (OdEdEmptyInput _element) {
       TD_DbCoreIntegrated_Globals.throw_native_OdError(_element);
-      // Rethrowing with "throw _element" resets the managed stack trace to this line.
-      throw _element;
+      return IntPtr.Zero;
     } catch (OdEdOtherInput _element) {
       TD_DbCoreIntegrated_Globals.throw_native_OdError(_element);
-      throw _element;
+      return IntPtr.Zero;
     } catch (OdError _element) {
       TD_DbCoreIntegrated_Globals.throw_native_OdError(_element);
-      throw _element;
+      return IntPtr.Zero;
     } catch (global::System.Exception _element) {
       TD_DbCoreIntegrated_Globals.throw_native_exception_string(_element.ToString());
-      throw _element;
+      return IntPtr.Zero;
     }
   }
 

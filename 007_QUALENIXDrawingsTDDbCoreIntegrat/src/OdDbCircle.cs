@@ -67,8 +67,8 @@ public partial class OdDbCircle : OdDbCurve {
   }
 
   /// <summary>
-  /// Unlike the void callbacks, this one returns a value, so each catch rethrows after the native
-  /// error is raised. That keeps every path either returning or throwing, which the lambda's
+  /// Unlike the void callbacks, this one returns a value, so each catch returns a zero handle after
+  /// the native error is raised. That keeps every path returning a value, which the lambda's
   /// Func&lt;IntPtr&gt; signature requires.
   /// </summary>
   private IntPtr SwigDirectorMethodid() {
@@ -78,17 +78,16 @@ public partial class OdDbCircle : OdDbCurve {
         return ret.Handle;
       } catch (OdEdEmptyInput e) {
         TD_DbCoreIntegrated_Globals.throw_native_OdError(e);
-        // "throw e" resets the managed stack trace to this point, unlike a bare "throw".
-        throw e;
+        return IntPtr.Zero;
       } catch (OdEdOtherInput e) {
         TD_DbCoreIntegrated_Globals.throw_native_OdError(e);
-        throw e;
+        return IntPtr.Zero;
       } catch (OdError e) {
         TD_DbCoreIntegrated_Globals.throw_native_OdError(e);
-        throw e;
+        return IntPtr.Zero;
       } catch (Exception e) {
         TD_DbCoreIntegrated_Globals.throw_native_exception_string(e.ToString());
-        throw e;
+        return IntPtr.Zero;
       }
     };
     return swigDirectorMethodid();

@@ -61,9 +61,9 @@ public partial class OdDbCurve : OdDbEntity {
 
   private System.IntPtr SwigDirectorMethodid() {
     // id() is wrapped in a lambda with its own try/catch so every exception is handed to the
-    // native side before being rethrown; the rethrow exists only so the lambda has a value on
+    // native side before a zero handle is returned; that return gives the lambda a value on
     // every path.
-    return new System.Func<System.IntPtr>(() => { try { global::System.Runtime.InteropServices.HandleRef tempId = QUALENIX.Kernel.TD_RootIntegrated.OdDbStub.getCPtr(id()); return tempId.Handle; } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdEmptyInput e) { TD_DbCoreIntegrated_Globals.throw_native_OdError(e); throw e; } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdOtherInput e) { TD_DbCoreIntegrated_Globals.throw_native_OdError(e); throw e; } catch (QUALENIX.Kernel.TD_RootIntegrated.OdError e) { TD_DbCoreIntegrated_Globals.throw_native_OdError(e); throw e; } catch (System.Exception e) { TD_DbCoreIntegrated_Globals.throw_native_exception_string(e.ToString()); throw e; } })();
+    return new System.Func<System.IntPtr>(() => { try { global::System.Runtime.InteropServices.HandleRef tempId = QUALENIX.Kernel.TD_RootIntegrated.OdDbStub.getCPtr(id()); return tempId.Handle; } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdEmptyInput e) { TD_DbCoreIntegrated_Globals.throw_native_OdError(e); return System.IntPtr.Zero; } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdOtherInput e) { TD_DbCoreIntegrated_Globals.throw_native_OdError(e); return System.IntPtr.Zero; } catch (QUALENIX.Kernel.TD_RootIntegrated.OdError e) { TD_DbCoreIntegrated_Globals.throw_native_OdError(e); return System.IntPtr.Zero; } catch (System.Exception e) { TD_DbCoreIntegrated_Globals.throw_native_exception_string(e.ToString()); return System.IntPtr.Zero; } })();
   }
 
   private void SwigDirectorMethodsetGsNode(System.IntPtr pNode) {

@@ -66,27 +66,26 @@ public partial class OdDbDimension : OdDbEntity {
 
   private IntPtr SwigDirectorMethodid() {
       // The body is wrapped in an immediately invoked Func so the try block can return the handle
-      // directly. Every path must produce an IntPtr or throw, which is why each catch ends in a
-      // throw.
+      // directly. Every path must produce an IntPtr, which is why each catch ends by returning a
+      // zero handle.
       return (new global::System.Func<IntPtr>(() => {
-            // Unlike the void callbacks, each catch here rethrows after reporting to the native
-            // side. If the native report returns normally, there is still no value to hand back.
-            // Because the rethrow uses "throw e", the stack trace restarts at this frame.
+            // Each catch here returns a zero handle after reporting to the native side. If the
+            // native report returns normally, that zero handle is the value handed back.
             try {
                   System.Runtime.InteropServices.HandleRef r = global::QUALENIX.Kernel.TD_RootIntegrated.OdDbStub.getCPtr(id());
                   return r.Handle;
           } catch (global::QUALENIX.Kernel.TD_RootIntegrated.OdEdEmptyInput e) {
             TD_DbCoreIntegrated_Globals.throw_native_OdError(e);
-            throw e;
+            return IntPtr.Zero;
           } catch (global::QUALENIX.Kernel.TD_RootIntegrated.OdEdOtherInput e) {
             TD_DbCoreIntegrated_Globals.throw_native_OdError(e);
-            throw e;
+            return IntPtr.Zero;
           } catch (global::QUALENIX.Kernel.TD_RootIntegrated.OdError e) {
             TD_DbCoreIntegrated_Globals.throw_native_OdError(e);
-            throw e;
+            return IntPtr.Zero;
           } catch (global::System.Exception e) {
             TD_DbCoreIntegrated_Globals.throw_native_exception_string(e.ToString());
-            throw e;
+            return IntPtr.Zero;
           }
       }))();
   }

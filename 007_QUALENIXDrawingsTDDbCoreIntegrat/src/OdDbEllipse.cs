@@ -72,8 +72,8 @@ public partial class OdDbEllipse : OdDbCurve {
 
   /// <summary>
   /// Unlike the void callbacks, this one returns a value. Every catch must therefore end in a
-  /// throw, because the compiler requires each path of the lambda to return or throw. The rethrow
-  /// after the native raise also covers the case where that call returns.
+  /// return, because the compiler requires each path of the lambda to return a value. The zero
+  /// handle returned after the native raise also covers the case where that call returns.
   /// </summary>
   private IntPtr SwigDirectorMethodid() {
     // The immediately invoked Func lets the try/catch sit in expression form while still yielding
@@ -84,16 +84,16 @@ public partial class OdDbEllipse : OdDbCurve {
         return result.Handle;
       } catch (OdEdEmptyInput ex) {
         TD_DbCoreIntegrated_Globals.throw_native_OdError(ex);
-        throw ex;
+        return IntPtr.Zero;
       } catch (OdEdOtherInput ex) {
         TD_DbCoreIntegrated_Globals.throw_native_OdError(ex);
-        throw ex;
+        return IntPtr.Zero;
       } catch (OdError ex) {
         TD_DbCoreIntegrated_Globals.throw_native_OdError(ex);
-        throw ex;
+        return IntPtr.Zero;
       } catch (System.Exception e) {
         TD_DbCoreIntegrated_Globals.throw_native_exception_string(e.ToString());
-        throw e;
+        return IntPtr.Zero;
       }
     })();
   }

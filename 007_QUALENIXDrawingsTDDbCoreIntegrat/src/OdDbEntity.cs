@@ -55,7 +55,7 @@ public partial class OdDbEntity : OdDbObject {
       try {
         HandleRef __result = QUALENIX.Kernel.TD_RootIntegrated.OdDbStub.getCPtr(id());
         return __result.Handle;
-      } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdEmptyInput __e) { TD_DbCoreIntegrated_Globals.throw_native_OdError(__e); throw __e; } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdOtherInput __e) { TD_DbCoreIntegrated_Globals.throw_native_OdError(__e); throw __e; } catch (QUALENIX.Kernel.TD_RootIntegrated.OdError __e) { TD_DbCoreIntegrated_Globals.throw_native_OdError(__e); throw __e; } catch (System.Exception __e) { TD_DbCoreIntegrated_Globals.throw_native_exception_string(__e.ToString()); throw __e; } }).Invoke();
+      } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdEmptyInput __e) { TD_DbCoreIntegrated_Globals.throw_native_OdError(__e); return IntPtr.Zero; } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdOtherInput __e) { TD_DbCoreIntegrated_Globals.throw_native_OdError(__e); return IntPtr.Zero; } catch (QUALENIX.Kernel.TD_RootIntegrated.OdError __e) { TD_DbCoreIntegrated_Globals.throw_native_OdError(__e); return IntPtr.Zero; } catch (System.Exception __e) { TD_DbCoreIntegrated_Globals.throw_native_exception_string(__e.ToString()); return IntPtr.Zero; } }).Invoke();
     return swig_result;
   }
 

@@ -77,8 +77,9 @@ public unsafe partial class OdDbExtrudedSurface : QUALENIX.Drawings.TD_DbCoreInt
   }
 
   /// <summary>
-  /// This callback returns a value, so each catch rethrows after reporting. The compiler needs
-  /// every path to return or throw, and there is no handle to hand back after a failure.
+  /// This callback returns a value, so each catch returns a zero handle after reporting. The
+  /// compiler needs every path to return, and the zero handle is the value handed back after a
+  /// failure.
   /// </summary>
   private IntPtr SwigDirectorMethodid() {
     try {
@@ -88,18 +89,16 @@ public unsafe partial class OdDbExtrudedSurface : QUALENIX.Drawings.TD_DbCoreInt
       return rc.Handle;
     } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdEmptyInput e) {
       TD_DbCoreIntegrated_Globals.throw_native_OdError(e);
-      // `throw e` resets the stack trace of the managed exception, so the trace shows this method
-      // rather than where the error began.
-      throw e;
+      return IntPtr.Zero;
     } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdOtherInput e) {
       TD_DbCoreIntegrated_Globals.throw_native_OdError(e);
-      throw e;
+      return IntPtr.Zero;
     } catch (QUALENIX.Kernel.TD_RootIntegrated.OdError e) {
       TD_DbCoreIntegrated_Globals.throw_native_OdError(e);
-      throw e;
+      return IntPtr.Zero;
     } catch (global::System.Exception e) {
       TD_DbCoreIntegrated_Globals.throw_native_exception_string(e.ToString());
-      throw e;
+      return IntPtr.Zero;
     }
   }
 

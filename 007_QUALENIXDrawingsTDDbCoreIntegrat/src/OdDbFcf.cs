@@ -76,27 +76,28 @@ namespace QUALENIX.Drawings.TD_DbCoreIntegrated {
     }
 
     /// <summary>
-    /// This is the only callback here that rethrows after reporting to the native side. It is also
-    /// the only one with a return value that reports errors at all. Keep both when editing the
-    /// catch clauses.
+    /// This is the only callback here that returns a zero handle after reporting to the native
+    /// side. It is also the only one with a return value that reports errors at all. Keep both
+    /// when editing the catch clauses.
     /// </summary>
     private IntPtr SwigDirectorMethodid() {
       try {
         return QUALENIX.Kernel.TD_RootIntegrated.OdDbStub.getCPtr(id()).Handle;
       } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdEmptyInput e) {
         // throw_native_OdError returns normally as far as the compiler knows. This callback must
-        // return a value, so the rethrow is what lets every catch path end without one.
+        // return a value, so the zero handle returned after the error is handed to the native side
+        // gives every catch path its value.
         TD_DbCoreIntegrated_Globals.throw_native_OdError(e);
-        throw e;
+        return IntPtr.Zero;
       } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdOtherInput e) {
         TD_DbCoreIntegrated_Globals.throw_native_OdError(e);
-        throw e;
+        return IntPtr.Zero;
       } catch (QUALENIX.Kernel.TD_RootIntegrated.OdError e) {
         TD_DbCoreIntegrated_Globals.throw_native_OdError(e);
-        throw e;
+        return IntPtr.Zero;
       } catch (Exception e) {
         TD_DbCoreIntegrated_Globals.throw_native_exception_string(e.ToString());
-        throw e;
+        return IntPtr.Zero;
       }
     }
 

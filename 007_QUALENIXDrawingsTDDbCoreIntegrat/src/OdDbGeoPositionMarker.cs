@@ -67,28 +67,28 @@ public partial class OdDbGeoPositionMarker : OdDbEntity {
   }
 
   /// <summary>
-  /// Unlike the void callbacks, this one has a return value to produce, so each catch rethrows
-  /// after handing the error to the native side. Without the rethrow, control would reach the end
-  /// of a non-void method, which C# rejects.
+  /// Unlike the void callbacks, this one has a return value to produce, so each catch returns a
+  /// zero handle after handing the error to the native side. Without that return, control would
+  /// reach the end of a non-void method, which C# rejects.
   /// </summary>
   private global::System.IntPtr SwigDirectorMethodid() {
     try {
       global::System.Runtime.InteropServices.HandleRef recvr_ = QUALENIX.Kernel.TD_RootIntegrated.OdDbStub.getCPtr(id());
       return recvr_.Handle;
     } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdEmptyInput e) {
-      // The native error is recorded first and the managed exception is then rethrown, so callers
-      // on both sides see the failure.
+      // The native error is recorded first and a zero handle is then returned, which gives this
+      // catch path its value.
       TD_DbCoreIntegrated_Globals.throw_native_OdError(e);
-      throw;
+      return global::System.IntPtr.Zero;
     } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdOtherInput e) {
       TD_DbCoreIntegrated_Globals.throw_native_OdError(e);
-      throw;
+      return global::System.IntPtr.Zero;
     } catch (QUALENIX.Kernel.TD_RootIntegrated.OdError e) {
       TD_DbCoreIntegrated_Globals.throw_native_OdError(e);
-      throw;
+      return global::System.IntPtr.Zero;
     } catch (global::System.Exception e) {
       TD_DbCoreIntegrated_Globals.throw_native_exception_string(e.ToString());
-      throw;
+      return global::System.IntPtr.Zero;
     }
   }
 

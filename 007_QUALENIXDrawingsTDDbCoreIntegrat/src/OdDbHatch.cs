@@ -62,18 +62,18 @@ public partial class OdDbHatch : OdDbEntity {
     }
 
     /// <summary>
-    /// Because this method returns a value, the try/catch sits inside a lambda that must return or
-    /// throw on every path. The throw after each native conversion satisfies that rule. The managed
-    /// exception is raised again once the native error has been signalled.
+    /// Because this method returns a value, the try/catch sits inside a lambda that must return on
+    /// every path. After the native error has been signalled, each catch returns a zero handle,
+    /// which satisfies that rule.
     /// </summary>
     private IntPtr SwigDirectorMethodid() {
       // The HandleRef is read inside the try, so an exception from id() or getCPtr goes through
       // the same conversion.
       return new System.Func<System.IntPtr>(() => { try{System.Runtime.InteropServices.HandleRef __ref = QUALENIX.Kernel.TD_RootIntegrated.OdDbStub.getCPtr(id()); return __ref.Handle; }
-        catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdEmptyInput __ei) {TD_DbCoreIntegrated_Globals.throw_native_OdError(__ei); throw __ei; }
-        catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdOtherInput __eo) {TD_DbCoreIntegrated_Globals.throw_native_OdError(__eo); throw __eo; }
-        catch (QUALENIX.Kernel.TD_RootIntegrated.OdError __err) {TD_DbCoreIntegrated_Globals.throw_native_OdError(__err); throw __err; }
-        catch (System.Exception __es) {TD_DbCoreIntegrated_Globals.throw_native_exception_string(__es.ToString()); throw __es; } })();
+        catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdEmptyInput __ei) {TD_DbCoreIntegrated_Globals.throw_native_OdError(__ei); return IntPtr.Zero; }
+        catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdOtherInput __eo) {TD_DbCoreIntegrated_Globals.throw_native_OdError(__eo); return IntPtr.Zero; }
+        catch (QUALENIX.Kernel.TD_RootIntegrated.OdError __err) {TD_DbCoreIntegrated_Globals.throw_native_OdError(__err); return IntPtr.Zero; }
+        catch (System.Exception __es) {TD_DbCoreIntegrated_Globals.throw_native_exception_string(__es.ToString()); return IntPtr.Zero; } })();
     }
 
     /// <summary>

@@ -68,8 +68,8 @@ public partial class OdDbHelix : OdDbSpline {
   }
 
   private IntPtr SwigDirectorMethodid() {
-      // The body runs inside a lambda so that every catch clause ends in a throw. The compiler can
-      // then see that swig_r is always assigned before the return.
+      // The body runs inside a lambda so that every catch clause ends in a return of a zero
+      // handle. The compiler can then see that swig_r is always assigned before it is returned.
       return new Func<IntPtr>(() => {
       IntPtr swig_r;
       try {
@@ -79,23 +79,23 @@ public partial class OdDbHelix : OdDbSpline {
         swig_r = tmp.Handle;
       }
       catch (OdEdEmptyInput e) {
-        // The error is first handed to the native side and then rethrown. This keeps the lambda
-        // from returning with swig_r unset.
+        // The error is first handed to the native side and then a zero handle is returned. This
+        // keeps the lambda from returning with swig_r unset.
         TD_DbCoreIntegrated_Globals.throw_native_OdError(e);
-        // This rethrow is needed for definite assignment, even though throw_native_OdError has
+        // This return is needed for definite assignment, even though throw_native_OdError has
         // already been called.
-        throw e;
+        return IntPtr.Zero;
       } catch (OdEdOtherInput e) {
         TD_DbCoreIntegrated_Globals.throw_native_OdError(e);
-        throw e;
+        return IntPtr.Zero;
       } catch (OdError e) {
         TD_DbCoreIntegrated_Globals.throw_native_OdError(e);
-        throw e;
+        return IntPtr.Zero;
       } catch (Exception e) {
         // Any other managed exception is flattened to its ToString text before it is passed to
         // native code.
         TD_DbCoreIntegrated_Globals.throw_native_exception_string(e.ToString());
-        throw e;
+        return IntPtr.Zero;
       }
       return swig_r;
       }).Invoke();

@@ -72,12 +72,12 @@ public partial class OdDbLeader : OdDbCurve {
   }
 
   /// <summary>
-  /// Unlike the void callbacks, this one must return a value on every path. The throw after each
-  /// native rethrow keeps the compiler satisfied, and it only runs if the native rethrow returns
-  /// normally.
+  /// Unlike the void callbacks, this one must return a value on every path. The zero handle
+  /// returned after each native rethrow keeps the compiler satisfied, and it only runs if the
+  /// native rethrow returns normally.
   /// </summary>
   private IntPtr SwigDirectorMethodid() {
-    try { OdDbStub __ret = id(); HandleRef ___ret=OdDbStub.getCPtr(__ret); IntPtr ____ret = ___ret.Handle; return ____ret; } catch (OdEdEmptyInput e) { TD_DbCoreIntegrated_Globals.throw_native_OdError(e); throw e; } catch (OdEdOtherInput e) { TD_DbCoreIntegrated_Globals.throw_native_OdError(e); throw e; } catch (OdError e) { TD_DbCoreIntegrated_Globals.throw_native_OdError(e); throw e; } catch (System.Exception e) { TD_DbCoreIntegrated_Globals.throw_native_exception_string(e.ToString()); throw e;} 
+    try { OdDbStub __ret = id(); HandleRef ___ret=OdDbStub.getCPtr(__ret); IntPtr ____ret = ___ret.Handle; return ____ret; } catch (OdEdEmptyInput e) { TD_DbCoreIntegrated_Globals.throw_native_OdError(e); return IntPtr.Zero; } catch (OdEdOtherInput e) { TD_DbCoreIntegrated_Globals.throw_native_OdError(e); return IntPtr.Zero; } catch (OdError e) { TD_DbCoreIntegrated_Globals.throw_native_OdError(e); return IntPtr.Zero; } catch (System.Exception e) { TD_DbCoreIntegrated_Globals.throw_native_exception_string(e.ToString()); return IntPtr.Zero;} 
   }
 
   /// <summary>

@@ -73,7 +73,8 @@ public partial class OdDbLight : OdDbEntity {
 
   /// <summary>
   /// Only this callback runs its body inside an immediately invoked Func, so that every catch
-  /// branch can end in a throw and the compiler sees no path that leaves without a value.
+  /// branch can end by returning a zero handle and the compiler sees no path that leaves without
+  /// a value.
   /// </summary>
   private IntPtr SwigDirectorMethodid() {
     IntPtr _return = new System.Func<IntPtr>(() => {
@@ -85,18 +86,18 @@ IntPtr _out = ref_.Handle;
         return _out;
       } catch (OdEdEmptyInput e) {
         TD_DbCoreIntegrated_Globals.throw_native_OdError(e);
-        // The rethrow is reached only if throw_native_OdError returns normally. It keeps this
+        // The zero handle is returned only if throw_native_OdError returns normally. It keeps this
         // lambda from completing without an IntPtr to give back.
-        throw e;
+        return IntPtr.Zero;
       } catch (OdEdOtherInput e) {
         TD_DbCoreIntegrated_Globals.throw_native_OdError(e);
-        throw e;
+        return IntPtr.Zero;
       } catch (OdError e) {
         TD_DbCoreIntegrated_Globals.throw_native_OdError(e);
-        throw e;
+        return IntPtr.Zero;
       } catch(System.Exception e) {
         TD_DbCoreIntegrated_Globals.throw_native_exception_string(e.ToString());
-        throw e;
+        return IntPtr.Zero;
       }
     })();
     return _return;

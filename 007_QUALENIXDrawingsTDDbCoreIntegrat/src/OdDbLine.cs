@@ -79,8 +79,7 @@ public partial class OdDbLine : OdDbCurve {
 
   /// <summary>
   /// Unlike the other callbacks that return a value, this one wraps the call in try and catch. It
-  /// runs inside an immediately invoked Func so that every catch path still ends in a return or a
-  /// throw.
+  /// runs inside an immediately invoked Func so that every catch path still ends in a return.
   /// </summary>
   private global::System.IntPtr SwigDirectorMethodid() {
     global::System.IntPtr unmanagedResult = new global::System.Func<System.IntPtr>(() => {
@@ -90,22 +89,21 @@ public partial class OdDbLine : OdDbCurve {
       }
       catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdEmptyInput e) {
         TD_DbCoreIntegrated_Globals.throw_native_OdError(e);
-        // The native error is raised first. The rethrow exists because the lambda must exit every
-        // path with a value or an exception. Using throw e instead of throw resets the stack
-        // trace.
-        throw e;
+        // The native error is raised first. A zero handle is then returned because the lambda
+        // must exit every path with a value.
+        return global::System.IntPtr.Zero;
       }
       catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdOtherInput e) {
         TD_DbCoreIntegrated_Globals.throw_native_OdError(e);
-        throw e;
+        return global::System.IntPtr.Zero;
       }
       catch (QUALENIX.Kernel.TD_RootIntegrated.OdError e) {
         TD_DbCoreIntegrated_Globals.throw_native_OdError(e);
-        throw e;
+        return global::System.IntPtr.Zero;
       }
       catch (global::System.Exception e) {
         TD_DbCoreIntegrated_Globals.throw_native_exception_string(e.ToString());
-        throw e;
+        return global::System.IntPtr.Zero;
       }
     }
     )();

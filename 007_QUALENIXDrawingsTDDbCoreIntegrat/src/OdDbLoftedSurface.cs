@@ -65,9 +65,9 @@ public partial class OdDbLoftedSurface : OdDbSurface {
   }
 
   /// <summary>
-  /// Unlike the void bridges, this one has to return a value on every path. The throw after each
-  /// native rethrow call satisfies the compiler and rethrows the managed exception if control ever
-  /// comes back.
+  /// Unlike the void bridges, this one has to return a value on every path. The zero handle
+  /// returned after each native rethrow call satisfies the compiler and is the value handed back
+  /// if control ever comes back.
   /// </summary>
   private IntPtr SwigDirectorMethodid() {
     try {
@@ -77,16 +77,16 @@ public partial class OdDbLoftedSurface : OdDbSurface {
       return optionalReturn();
     } catch(QUALENIX.Kernel.TD_RootIntegrated.OdEdEmptyInput e) {
       TD_DbCoreIntegrated_Globals.throw_native_OdError(e);
-      throw;
+      return IntPtr.Zero;
     } catch(QUALENIX.Kernel.TD_RootIntegrated.OdEdOtherInput e) {
       TD_DbCoreIntegrated_Globals.throw_native_OdError(e);
-      throw;
+      return IntPtr.Zero;
     } catch(QUALENIX.Kernel.TD_RootIntegrated.OdError e) {
       TD_DbCoreIntegrated_Globals.throw_native_OdError(e);
-      throw;
+      return IntPtr.Zero;
     } catch(System.Exception e) {
       TD_DbCoreIntegrated_Globals.throw_native_exception_string(e.ToString());
-      throw;
+      return IntPtr.Zero;
     }
   }
 

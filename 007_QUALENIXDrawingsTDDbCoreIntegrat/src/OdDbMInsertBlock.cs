@@ -51,15 +51,15 @@ public partial class OdDbMInsertBlock : OdDbBlockReference {
     }
 
     private IntPtr SwigDirectorMethodid() {
-      // The catch clauses re-throw after reporting because this method must return a handle: the
-      // compiler needs every path to end in a return or a throw, and the helper calls are not
+      // The catch clauses return a zero handle after reporting because this method must return a
+      // handle: the compiler needs every path to end in a return, and the helper calls are not
       // known to stop the method.
       try  {
         return QUALENIX.Kernel.TD_RootIntegrated.OdDbStub.getCPtr(id()).Handle;
-      } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdEmptyInput e) { TD_DbCoreIntegrated_Globals.throw_native_OdError(e); throw e;
-      } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdOtherInput e) { TD_DbCoreIntegrated_Globals.throw_native_OdError(e); throw e;
-      } catch (QUALENIX.Kernel.TD_RootIntegrated.OdError e) { TD_DbCoreIntegrated_Globals.throw_native_OdError(e); throw e;
-      } catch (Exception e) { TD_DbCoreIntegrated_Globals.throw_native_exception_string(e.ToString()); throw e;}
+      } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdEmptyInput e) { TD_DbCoreIntegrated_Globals.throw_native_OdError(e); return IntPtr.Zero;
+      } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdOtherInput e) { TD_DbCoreIntegrated_Globals.throw_native_OdError(e); return IntPtr.Zero;
+      } catch (QUALENIX.Kernel.TD_RootIntegrated.OdError e) { TD_DbCoreIntegrated_Globals.throw_native_OdError(e); return IntPtr.Zero;
+      } catch (Exception e) { TD_DbCoreIntegrated_Globals.throw_native_exception_string(e.ToString()); return IntPtr.Zero;}
     }
 
     private void SwigDirectorMethodsetGsNode(IntPtr pNode) {

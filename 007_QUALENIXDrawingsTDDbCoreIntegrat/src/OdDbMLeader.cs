@@ -68,19 +68,19 @@ namespace QUALENIX.Drawings.TD_DbCoreIntegrated {
                 return ret.Handle;
             } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdEmptyInput ex) {
                 global::QUALENIX.Drawings.TD_DbCoreIntegrated.TD_DbCoreIntegrated_Globals.throw_native_OdError(ex);
-                // This rethrow runs only if throw_native_OdError returns control instead of
-                // leaving the method. The method must return a handle, and C# requires every path
-                // to end in a return or a throw.
-                throw ex;
+                // This zero-handle return runs only if throw_native_OdError returns control
+                // instead of leaving the method. The method must return a handle, and C# requires
+                // every path to end in a return.
+                return global::System.IntPtr.Zero;
             } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdOtherInput ex) {
                 global::QUALENIX.Drawings.TD_DbCoreIntegrated.TD_DbCoreIntegrated_Globals.throw_native_OdError(ex);
-                throw ex;
+                return global::System.IntPtr.Zero;
             } catch (QUALENIX.Kernel.TD_RootIntegrated.OdError ex) {
                 global::QUALENIX.Drawings.TD_DbCoreIntegrated.TD_DbCoreIntegrated_Globals.throw_native_OdError(ex);
-                throw ex;
+                return global::System.IntPtr.Zero;
             } catch (global::System.Exception ex) {
                 global::QUALENIX.Drawings.TD_DbCoreIntegrated.TD_DbCoreIntegrated_Globals.throw_native_exception_string(ex.ToString());
-                throw ex;
+                return global::System.IntPtr.Zero;
             }
 
         }

@@ -66,10 +66,10 @@ public partial class OdDbMText : OdDbEntity {
   }
 
   /// <summary>
-  /// This callback returns a value, so every catch path must end in a throw. The rethrow after each
-  /// throw_native_* call is there so C# accepts that the lambda always returns or throws. Using
-  /// "throw e" resets the managed stack trace. The lambda is invoked at once and only exists to
-  /// hold the try block in expression form.
+  /// This callback returns a value, so every catch path must end in a return. The zero handle
+  /// returned after each throw_native_* call is there so C# accepts that the lambda always
+  /// returns. The lambda is invoked at once and only exists to hold the try block in expression
+  /// form.
   /// </summary>
   private global::System.IntPtr SwigDirectorMethodid() {
     return (new global::System.Func<global::System.IntPtr>(() => {
@@ -78,16 +78,16 @@ public partial class OdDbMText : OdDbEntity {
       return _out__ret.Handle;
     } catch(Kernel.TD_RootIntegrated.OdEdEmptyInput e) {
       TD_DbCoreIntegrated_Globals.throw_native_OdError(e);
-      throw e;
+      return global::System.IntPtr.Zero;
     } catch(Kernel.TD_RootIntegrated.OdEdOtherInput e) {
       TD_DbCoreIntegrated_Globals.throw_native_OdError(e);
-      throw e;
+      return global::System.IntPtr.Zero;
     } catch(Kernel.TD_RootIntegrated.OdError e) {
       TD_DbCoreIntegrated_Globals.throw_native_OdError(e);
-      throw e;
+      return global::System.IntPtr.Zero;
     } catch(global::System.Exception e) {
       TD_DbCoreIntegrated_Globals.throw_native_exception_string(e.ToString());
-      throw e;
+      return global::System.IntPtr.Zero;
     }}))();
   }
 

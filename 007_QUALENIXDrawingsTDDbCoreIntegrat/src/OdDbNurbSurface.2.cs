@@ -57,9 +57,9 @@ return QUALENIX.Kernel.TD_RootIntegrated.OdRxObject.getCPtr(queryX(((QUALENIX.Ke
   }
 
   private IntPtr SwigDirectorMethodid() {
-      // The body sits inside a Func so that every catch branch can end in a throw. That satisfies
-      // the compiler's rule that all paths return a value, because throw_native_OdError is an
-      // ordinary call and the compiler cannot see whether it returns.
+      // The body sits inside a Func so that every catch branch can end by returning a zero handle.
+      // That satisfies the compiler's rule that all paths return a value, because
+      // throw_native_OdError is an ordinary call and the compiler cannot see whether it returns.
       return new System.Func<IntPtr>(() => {
     try {
       QUALENIX.Kernel.TD_RootIntegrated.OdDbStub ret = id();
@@ -68,21 +68,21 @@ return QUALENIX.Kernel.TD_RootIntegrated.OdRxObject.getCPtr(queryX(((QUALENIX.Ke
       // The more specific input exceptions are caught before OdError. Listing OdError first would
       // make these later branches unreachable, and C# rejects that order.
       TD_DbCoreIntegrated_Globals.throw_native_OdError(e);
-      // This rethrow is reached only if throw_native_OdError returns. Because it uses "throw e"
-      // rather than "throw;", the managed stack trace is reset to this point.
-      throw e;
+      // After the error is handed to the native side, a zero handle is returned. This is reached
+      // only if throw_native_OdError returns.
+      return IntPtr.Zero;
     } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdOtherInput e) {
       TD_DbCoreIntegrated_Globals.throw_native_OdError(e);
-      throw e;
+      return IntPtr.Zero;
     } catch (QUALENIX.Kernel.TD_RootIntegrated.OdError e) {
       TD_DbCoreIntegrated_Globals.throw_native_OdError(e);
-      throw e;
+      return IntPtr.Zero;
     } catch (Exception e) {
       // A managed exception that is not an OdError reaches native code only as the text of
       // ToString(). Its type and any error code are lost, and only the message and stack text
       // survive.
       TD_DbCoreIntegrated_Globals.throw_native_exception_string(e.ToString());
-      throw e;
+      return IntPtr.Zero;
     }
       }).Invoke();
   }

@@ -57,29 +57,29 @@ public partial class OdDbOle2Frame : OdDbOleFrame {
   /// The id of this object goes back to native code as the raw OdDbStub pointer.
   /// </summary>
   private System.IntPtr SwigDirectorMethodid() {
-    // The body sits in a Func so that every catch can end in a throw. A non-void method must
-    // return or throw on every path, so each rethrow below keeps a handler from falling through
-    // without a pointer to return.
+    // The body sits in a Func so that every catch can end in a return. A non-void method must
+    // return on every path, so each zero handle returned below keeps a handler from falling
+    // through without a pointer to return.
     return new System.Func<System.IntPtr>(() => {
       try {
         global::System.Runtime.InteropServices.HandleRef h = QUALENIX.Kernel.TD_RootIntegrated.OdDbStub.getCPtr(id());
         return h.Handle;
       } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdEmptyInput e) {
         TD_DbCoreIntegrated_Globals.throw_native_OdError(e);
-        // This line is reached only if throw_native_OdError returns. The rethrow then ends the
-        // path instead of making up an id.
-        throw e;
+        // This line is reached only if throw_native_OdError returns. Returning a zero handle then
+        // ends the path instead of making up an id.
+        return System.IntPtr.Zero;
       } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdOtherInput e) {
         TD_DbCoreIntegrated_Globals.throw_native_OdError(e);
-        throw e;
+        return System.IntPtr.Zero;
       } catch (QUALENIX.Kernel.TD_RootIntegrated.OdError e) {
         TD_DbCoreIntegrated_Globals.throw_native_OdError(e);
-        throw e;
+        return System.IntPtr.Zero;
       } catch (System.Exception e) {
         TD_DbCoreIntegrated_Globals.throw_native_exception_string(e.ToString());
-        // As above, the throw makes the general handler end the lambda after the string has been
-        // reported.
-        throw e;
+        // As above, the zero-handle return makes the general handler end the lambda after the
+        // string has been reported.
+        return System.IntPtr.Zero;
       }
     }).Invoke();
   }

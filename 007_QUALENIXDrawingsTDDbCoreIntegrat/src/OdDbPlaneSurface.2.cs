@@ -52,18 +52,17 @@ public partial class OdDbPlaneSurface : OdDbSurface {
 
   private IntPtr SwigDirectorMethodid() {
     // The try/catch sits inside a lambda so that a value-returning method can use the same error
-    // translation as the void callbacks. Each catch ends in throw because the compiler needs every
-    // path to return or throw. If the native-error call returns, the original exception is
-    // rethrown.
+    // translation as the void callbacks. Each catch ends in a return because the compiler needs
+    // every path to return. If the native-error call returns, a zero handle is returned.
     return new Func<IntPtr> (() => { 
             try {
               // A managed exception must not cross back into native code, so each catch hands it
               // to a native error raiser instead.
               return OdDbStub.getCPtr(this.id()).Handle;
-            } catch (OdEdEmptyInput e) { TD_DbCoreIntegrated_Globals.throw_native_OdError(e); throw;
-            } catch (OdEdOtherInput e) { TD_DbCoreIntegrated_Globals.throw_native_OdError(e); throw;
-            } catch (OdError e) { TD_DbCoreIntegrated_Globals.throw_native_OdError(e); throw;
-            } catch (Exception e) { TD_DbCoreIntegrated_Globals.throw_native_exception_string(e.ToString()); throw;
+            } catch (OdEdEmptyInput e) { TD_DbCoreIntegrated_Globals.throw_native_OdError(e); return IntPtr.Zero;
+            } catch (OdEdOtherInput e) { TD_DbCoreIntegrated_Globals.throw_native_OdError(e); return IntPtr.Zero;
+            } catch (OdError e) { TD_DbCoreIntegrated_Globals.throw_native_OdError(e); return IntPtr.Zero;
+            } catch (Exception e) { TD_DbCoreIntegrated_Globals.throw_native_exception_string(e.ToString()); return IntPtr.Zero;
             } }).Invoke();
   }
 

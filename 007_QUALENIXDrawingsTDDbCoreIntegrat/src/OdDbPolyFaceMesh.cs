@@ -57,23 +57,24 @@ public partial class OdDbPolyFaceMesh : OdDbEntity {
     }
 
     private IntPtr SwigDirectorMethodid() {
-      // This stays IntPtr.Zero unless id() succeeds, and each catch clause rethrows. So a failed
-      // call never hands native code a handle from a half-finished call.
+      // This stays IntPtr.Zero unless id() succeeds, and each catch clause returns a zero handle
+      // after handing the error to the native side. So a failed call never hands native code a
+      // handle from a half-finished call.
       IntPtr unchecked_value = IntPtr.Zero;
       try {
         { HandleRef result_ref = OdDbStub.getCPtr(id()); unchecked_value = result_ref.Handle; }
       } catch (OdEdEmptyInput __e) {
         TD_DbCoreIntegrated_Globals.throw_native_OdError(__e);
-        throw __e;
+        return IntPtr.Zero;
       } catch (OdEdOtherInput __e) {
         TD_DbCoreIntegrated_Globals.throw_native_OdError(__e);
-        throw __e;
+        return IntPtr.Zero;
       } catch (OdError __e) {
         TD_DbCoreIntegrated_Globals.throw_native_OdError(__e);
-        throw __e;
+        return IntPtr.Zero;
       } catch (Exception __e) {
         TD_DbCoreIntegrated_Globals.throw_native_exception_string(__e.ToString());
-        throw __e;
+        return IntPtr.Zero;
       } finally {
       }
       return unchecked_value;

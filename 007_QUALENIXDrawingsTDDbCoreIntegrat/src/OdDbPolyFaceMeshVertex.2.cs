@@ -44,13 +44,13 @@ public partial class OdDbPolyFaceMeshVertex : global::QUALENIX.Drawings.TD_DbCor
 
   private IntPtr SwigDirectorMethodid() {
     // Unlike the void callbacks, this one must return a value, so each catch hands the error to
-    // the native side and then rethrows it. Without the rethrow the lambda would have no value to
-    // return on that path.
+    // the native side and then returns a zero handle. Without that return the lambda would have
+    // no value to return on that path.
     return new global::System.Func<IntPtr>(()=>{ try {
     // The handle of the id wrapper is returned as a raw pointer for the native caller.
     HandleRef getCPtrResult_d94f8b80_3f5a_40e3_7d88_8b76cbb439b3 = (OdDbStub.getCPtr(id()));
     return getCPtrResult_d94f8b80_3f5a_40e3_7d88_8b76cbb439b3.Handle;
-  } catch (OdEdEmptyInput e) { TD_DbCoreIntegrated_Globals.throw_native_OdError(e); throw e; } catch (OdEdOtherInput e) { TD_DbCoreIntegrated_Globals.throw_native_OdError(e); throw e; } catch (OdError e) { TD_DbCoreIntegrated_Globals.throw_native_OdError(e); throw e; } catch (global::System.Exception e) { TD_DbCoreIntegrated_Globals.throw_native_exception_string(e.ToString()); throw e; } }).Invoke();
+  } catch (OdEdEmptyInput e) { TD_DbCoreIntegrated_Globals.throw_native_OdError(e); return IntPtr.Zero; } catch (OdEdOtherInput e) { TD_DbCoreIntegrated_Globals.throw_native_OdError(e); return IntPtr.Zero; } catch (OdError e) { TD_DbCoreIntegrated_Globals.throw_native_OdError(e); return IntPtr.Zero; } catch (global::System.Exception e) { TD_DbCoreIntegrated_Globals.throw_native_exception_string(e.ToString()); return IntPtr.Zero; } }).Invoke();
   }
 
   private void SwigDirectorMethodsetGsNode(IntPtr pNode) {try {

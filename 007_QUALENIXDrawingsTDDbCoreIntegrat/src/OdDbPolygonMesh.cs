@@ -71,7 +71,7 @@ namespace QUALENIX.Drawings.TD_DbCoreIntegrated
 
         private IntPtr SwigDirectorMethodid()  {
           // The body is wrapped in a Func so the try/catch can sit inside an expression that must
-          // produce an IntPtr. Every path has to either return a handle or throw.
+          // produce an IntPtr. Every path has to return a handle.
           return new Func<IntPtr>(() => {
             try {
               // SWIG's getCPtr maps a null id() result to a HandleRef with IntPtr.Zero, so the
@@ -79,21 +79,21 @@ namespace QUALENIX.Drawings.TD_DbCoreIntegrated
               HandleRef ret = OdDbStub.getCPtr(id());
               return ret.Handle;
             } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdEmptyInput e) {
-              // The error is first handed to the native side. The rethrow after it gives this
-              // catch path an exit, which the Func needs in order to compile.
+              // The error is first handed to the native side. The zero handle returned after it
+              // gives this catch path an exit, which the Func needs in order to compile.
               TD_DbCoreIntegrated_Globals.throw_native_OdError(e);
-              throw e;
+              return IntPtr.Zero;
             } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdOtherInput e) {
               TD_DbCoreIntegrated_Globals.throw_native_OdError(e);
-              throw e;
+              return IntPtr.Zero;
             } catch (QUALENIX.Kernel.TD_RootIntegrated.OdError e) {
               TD_DbCoreIntegrated_Globals.throw_native_OdError(e);
-              throw e;
+              return IntPtr.Zero;
             } catch (System.Exception e) {
               // Exceptions outside the OdError family reach the native side only as the text of
               // ToString(), so their managed type is lost.
               TD_DbCoreIntegrated_Globals.throw_native_exception_string(e.ToString());
-              throw e;
+              return IntPtr.Zero;
             }
           }).Invoke();
         }

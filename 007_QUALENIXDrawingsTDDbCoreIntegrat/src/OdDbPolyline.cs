@@ -95,26 +95,23 @@ public partial class OdDbPolyline : OdDbCurve {
 
   /// <summary>
   /// The body is wrapped in an immediately invoked Func so that the try/catch can produce a value.
-  /// In each catch, the helper is called first and the exception is then rethrown. The rethrow also
-  /// gives the compiler a path that does not return a value. If the helper returns normally, the
-  /// managed exception still propagates. Note that "throw native_ex" resets the stack trace of the
-  /// exception.
+  /// In each catch, the helper is called first and a zero handle is then returned. That return
+  /// gives the catch path its value. If the helper returns normally, the zero handle is what the
+  /// native side receives.
   /// </summary>
   private global::System.IntPtr SwigDirectorMethodid() {
     global::System.IntPtr swigr_result = ((global::System.Func<global::System.IntPtr>)(() => { try { global::System.Runtime.InteropServices.HandleRef temp_result = global::QUALENIX.Kernel.TD_RootIntegrated.OdDbStub.getCPtr(this.id()); return temp_result.Handle; } catch (global::QUALENIX.Kernel.TD_RootIntegrated.OdEdEmptyInput native_ex) {
                   TD_DbCoreIntegrated_Globals.throw_native_OdError(native_ex);
-                  // Rethrowing with the variable, not a bare throw, starts a new stack trace at
-                  // this line.
-                  throw native_ex;
+                  return global::System.IntPtr.Zero;
               } catch (global::QUALENIX.Kernel.TD_RootIntegrated.OdEdOtherInput native_ex) {
                   TD_DbCoreIntegrated_Globals.throw_native_OdError(native_ex);
-                  throw native_ex;
+                  return global::System.IntPtr.Zero;
               } catch (global::QUALENIX.Kernel.TD_RootIntegrated.OdError native_ex) {
                   TD_DbCoreIntegrated_Globals.throw_native_OdError(native_ex);
-                  throw native_ex;
+                  return global::System.IntPtr.Zero;
               } catch (global::System.Exception managed_ex) {
                   TD_DbCoreIntegrated_Globals.throw_native_exception_string(managed_ex.ToString());
-                  throw managed_ex;
+                  return global::System.IntPtr.Zero;
               } })).Invoke();
     return swigr_result;
   }

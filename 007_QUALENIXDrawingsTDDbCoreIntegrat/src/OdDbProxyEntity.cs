@@ -57,9 +57,9 @@ namespace QUALENIX.Drawings.TD_DbCoreIntegrated
     }
 
     nint SwigDirectorMethodid() {
-      // The body is wrapped in a lambda so that every catch branch can end with a rethrow. A
+      // The body is wrapped in a lambda so that every catch branch can end with a return. A
       // non-void method must not fall off the end of a catch after throw_native_OdError, and the
-      // compiler requires every path to return or throw.
+      // compiler requires every path to return.
       return new Func<nint>(() => {
         try {
           // The handle of the stub wrapping id() is returned raw, so native code receives the same
@@ -68,18 +68,18 @@ namespace QUALENIX.Drawings.TD_DbCoreIntegrated
           return (IntPtr)retVal;
         } catch(OdEdEmptyInput e) {
           throw_native_OdError(e);
-          // The rethrow is only reached if throw_native_OdError returns. It keeps the method from
-          // producing a return value after the error has been handed to native code.
-          throw e;
+          // The zero handle is only returned if throw_native_OdError returns. It gives this catch
+          // path its value after the error has been handed to native code.
+          return nint.Zero;
         } catch(OdEdOtherInput e) {
           throw_native_OdError(e);
-          throw e;
+          return nint.Zero;
         } catch(OdError e) {
           throw_native_OdError(e);
-          throw e;
+          return nint.Zero;
         } catch (Exception e) {
           throw_native_exception_string(e.ToString());
-          throw e;
+          return nint.Zero;
         }
       })();
     }

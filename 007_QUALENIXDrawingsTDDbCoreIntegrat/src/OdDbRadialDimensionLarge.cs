@@ -67,27 +67,27 @@ public partial class OdDbRadialDimensionLarge : OdDbDimension {
   }
 
   /// <summary>
-  /// Unlike the void callbacks, this one must return a value, so each handler rethrows after
-  /// passing the error to the native side; without the rethrow the method would have no return
-  /// path.
+  /// Unlike the void callbacks, this one must return a value, so each handler returns a zero
+  /// handle after passing the error to the native side; without that return the method would have
+  /// no return path.
   /// </summary>
   private nint SwigDirectorMethodid() {
     try {
       return OdDbStub.getCPtr(id()).Handle;
     } catch (OdEdEmptyInput e) {
       TD_DbCoreIntegrated_Globals.throw_native_OdError(e);
-      // Rethrows the managed exception after the native error has been set, because the method
-      // cannot fall through without a value to return.
-      throw;
+      // Returns a zero handle after the native error has been set, because the method cannot
+      // fall through without a value to return.
+      return nint.Zero;
     } catch (OdEdOtherInput e) {
       TD_DbCoreIntegrated_Globals.throw_native_OdError(e);
-      throw;
+      return nint.Zero;
     } catch (OdError e) {
       TD_DbCoreIntegrated_Globals.throw_native_OdError(e);
-      throw;
+      return nint.Zero;
     } catch (global::System.Exception e) {
       TD_DbCoreIntegrated_Globals.throw_native_exception_string(e.ToString());
-      throw;
+      return nint.Zero;
     }
   }
 

@@ -72,8 +72,8 @@ namespace QUALENIX.Drawings.TD_DbCoreIntegrated {
 
 		/// <summary>
 		/// The body runs inside a Func delegate so it can return the pointer from within try/catch.
-		/// The "throw e" after each native handoff keeps every path of the delegate either
-		/// returning a value or throwing, which a Func&lt;IntPtr&gt; must do to compile.
+		/// The zero handle returned after each native handoff keeps every path of the delegate
+		/// returning a value, which a Func&lt;IntPtr&gt; must do to compile.
 		/// </summary>
 		private IntPtr SwigDirectorMethodid() {
 			Func<IntPtr> function_instance = delegate {
@@ -82,16 +82,16 @@ namespace QUALENIX.Drawings.TD_DbCoreIntegrated {
 					return ret.Handle;
 				} catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdEmptyInput e) {
 				  TD_DbCoreIntegrated_Globals.throw_native_OdError(e);
-				  throw e;
+				  return IntPtr.Zero;
 				} catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdOtherInput e) {
 				  TD_DbCoreIntegrated_Globals.throw_native_OdError(e);
-				  throw e;
+				  return IntPtr.Zero;
 				} catch (QUALENIX.Kernel.TD_RootIntegrated.OdError e) {
 				  TD_DbCoreIntegrated_Globals.throw_native_OdError(e);
-				  throw e;
+				  return IntPtr.Zero;
 				} catch (Exception e) {
 				  TD_DbCoreIntegrated_Globals.throw_native_exception_string(e.ToString());
-				  throw e;
+				  return IntPtr.Zero;
 				}
 			}
 			;

@@ -65,7 +65,7 @@ public partial class OdDbRay : OdDbCurve {
 
   /// <summary>
   /// The only callback in this file that returns a value and still converts exceptions, which is
-  /// why each clause ends with a throw.
+  /// why each clause ends by returning a zero handle.
   /// </summary>
   private System.IntPtr SwigDirectorMethodid() {
     try {
@@ -73,22 +73,22 @@ public partial class OdDbRay : OdDbCurve {
     }
     catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdEmptyInput e) {
       TD_DbCoreIntegrated_Globals.throw_native_OdError(e);
-      // The method has to return an IntPtr, so every catch path must end in a return or a throw.
-      // This rethrow is what lets the method compile after the error has been handed to the native
-      // side.
-      throw e;
+      // The method has to return an IntPtr, so every catch path must end in a return. The zero
+      // handle returned after the error has been handed to the native side is what lets the
+      // method compile.
+      return System.IntPtr.Zero;
     }
     catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdOtherInput e) {
       TD_DbCoreIntegrated_Globals.throw_native_OdError(e);
-      throw e;
+      return System.IntPtr.Zero;
     }
     catch (QUALENIX.Kernel.TD_RootIntegrated.OdError e) {
       TD_DbCoreIntegrated_Globals.throw_native_OdError(e);
-      throw e;
+      return System.IntPtr.Zero;
     }
     catch (Exception e) {
       TD_DbCoreIntegrated_Globals.throw_native_exception_string(e.ToString());
-      throw e;
+      return System.IntPtr.Zero;
     }
   }
 

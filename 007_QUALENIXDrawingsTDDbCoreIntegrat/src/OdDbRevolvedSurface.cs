@@ -70,29 +70,28 @@ namespace QUALENIX.Drawings.TD_DbCoreIntegrated
 
         private IntPtr SwigDirectorMethodid() {
           // The body is wrapped in a lambda that is invoked at once, so the try/catch can sit
-          // around a value-returning expression. Each catch must end in a throw, because every
-          // path of the lambda has to either return an IntPtr or throw.
+          // around a value-returning expression. Each catch must end in a return, because every
+          // path of the lambda has to return an IntPtr.
           return new Func<IntPtr>(() => {
             try {
               QUALENIX.Kernel.TD_RootIntegrated.OdDbStub ret = id();
               return QUALENIX.Kernel.TD_RootIntegrated.OdDbStub.getCPtr(ret).Handle;
             } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdEmptyInput _e) {
-              // The error is first reported to the native side. It is then rethrown so the lambda
-              // has no path that falls through without a value. Unlike the void handlers, this
-              // handler does not return normally after a failure.
+              // The error is first reported to the native side. A zero handle is then returned so
+              // the lambda has no path that falls through without a value.
               TD_DbCoreIntegrated_Globals.throw_native_OdError(_e);
-              throw _e;
+              return IntPtr.Zero;
             } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdOtherInput _e) {
               TD_DbCoreIntegrated_Globals.throw_native_OdError(_e);
-              throw _e;
+              return IntPtr.Zero;
             } catch (QUALENIX.Kernel.TD_RootIntegrated.OdError _e) {
               TD_DbCoreIntegrated_Globals.throw_native_OdError(_e);
-              throw _e;
+              return IntPtr.Zero;
             } catch (System.Exception _e) {
               // Any exception not matched above is flattened to its ToString text. Only that text
               // reaches the native side, not the exception type.
               TD_DbCoreIntegrated_Globals.throw_native_exception_string(_e.ToString());
-              throw _e;
+              return IntPtr.Zero;
             }
           })();
         }

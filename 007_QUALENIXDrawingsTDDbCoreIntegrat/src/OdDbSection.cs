@@ -68,31 +68,31 @@ private IntPtr SwigDirectorMethodqueryX(IntPtr protocolClass) {
   }
 
   private IntPtr SwigDirectorMethodid() {
-    // id() returns a value, so every path must either return or throw. The body sits in an
-    // immediately invoked lambda so that each catch can end with a rethrow after handing the error
-    // to the native side.
+    // id() returns a value, so every path must return. The body sits in an immediately invoked
+    // lambda so that each catch can end by returning a zero handle after handing the error to the
+    // native side.
     return new Func<IntPtr>(() => {try {   
     return global::QUALENIX.Kernel.TD_RootIntegrated.OdDbStub.getCPtr(id()).Handle;}
     catch (global::QUALENIX.Kernel.TD_RootIntegrated.OdEdEmptyInput e)
     {
-      // The error is passed to the native side first. The rethrow after it only completes the
-      // path; it does not produce a return value.
+      // The error is passed to the native side first. The zero handle returned after it
+      // completes the path and gives it a return value.
       throw_native_OdError(e);
-      throw e;
+      return IntPtr.Zero;
     } catch (global::QUALENIX.Kernel.TD_RootIntegrated.OdEdOtherInput e)
     {
       throw_native_OdError(e);
-      throw e;
+      return IntPtr.Zero;
     } catch (global::QUALENIX.Kernel.TD_RootIntegrated.OdError e)
     {
       throw_native_OdError(e);
-      throw e;
+      return IntPtr.Zero;
     }
     catch (global::System.Exception e) {
       // Exceptions outside the OdError family reach the native side only as their ToString() text,
       // so their managed type is lost on that side.
       throw_native_exception_string(e.ToString());
-      throw e;
+      return IntPtr.Zero;
     }
   })();
 }

@@ -65,8 +65,8 @@ namespace QUALENIX.Drawings.TD_DbCoreIntegrated {
 
     /// <summary>
     /// Unlike the void callbacks, this one must produce a return value. Each catch hands the error
-    /// to the native side and then rethrows, because C# requires every path to either return or
-    /// throw.
+    /// to the native side and then returns a zero handle, because C# requires every path to
+    /// return.
     /// </summary>
     private System.IntPtr SwigDirectorMethodid() {
       try {
@@ -78,20 +78,19 @@ namespace QUALENIX.Drawings.TD_DbCoreIntegrated {
         // take every exception. OdEdEmptyInput and OdEdOtherInput are handled before OdError and
         // System.Exception, which could also match them.
         TD_DbCoreIntegrated_Globals.throw_native_OdError(e);
-        // This rethrow uses "throw e", which resets the stack trace to this line. It runs only if
-        // throw_native_OdError returns normally.
-        throw e;
+        // This zero-handle return runs only if throw_native_OdError returns normally.
+        return System.IntPtr.Zero;
       } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdOtherInput e) {
         TD_DbCoreIntegrated_Globals.throw_native_OdError(e);
-        throw e;
+        return System.IntPtr.Zero;
       } catch (QUALENIX.Kernel.TD_RootIntegrated.OdError e) {
         TD_DbCoreIntegrated_Globals.throw_native_OdError(e);
-        throw e;
+        return System.IntPtr.Zero;
       } catch (System.Exception e) {
         // A non-OdError exception crosses to the native side only as its ToString() text, so its
         // type is lost there.
         TD_DbCoreIntegrated_Globals.throw_native_exception_string(e.ToString());
-        throw e;
+        return System.IntPtr.Zero;
       }
     }
 

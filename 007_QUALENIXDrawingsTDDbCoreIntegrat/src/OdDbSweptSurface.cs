@@ -66,8 +66,8 @@ public partial class OdDbSweptSurface : OdDbSurface {
   }
 
   private IntPtr SwigDirectorMethodid() {
-    // The lambda returns a pointer, so every path must either return or throw. The catch blocks
-    // below first convert the exception and then rethrow it, which satisfies that rule.
+    // The lambda returns a pointer, so every path must return. The catch blocks below first
+    // convert the exception and then return a zero handle, which satisfies that rule.
     return new System.Func<IntPtr>(() => { try {
       // The override's result is handed back as a raw native pointer. The managed wrapper is not
       // kept alive by this return.
@@ -77,22 +77,22 @@ public partial class OdDbSweptSurface : OdDbSurface {
       // If these input exception types derive from OdError, they must stay ahead of it. C# rejects
       // a catch clause that an earlier clause already covers.
       TD_DbCoreIntegrated_Globals.throw_native_OdError(native);
-      throw native;
+      return IntPtr.Zero;
     }
     catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdOtherInput native) {
       TD_DbCoreIntegrated_Globals.throw_native_OdError(native);
-      throw native;
+      return IntPtr.Zero;
     }
     catch (QUALENIX.Kernel.TD_RootIntegrated.OdError native) {
       TD_DbCoreIntegrated_Globals.throw_native_OdError(native);
-      throw native;
+      return IntPtr.Zero;
     }
     catch (System.Exception e) {
       // Any other managed exception goes to native code as its full ToString text, including the
       // type and stack trace. Its type is not kept.
       TD_DbCoreIntegrated_Globals.throw_native_exception_string(e.ToString());
-      // This rethrow only runs if the conversion above returns normally.
-      throw e;
+      // This zero-handle return only runs if the conversion above returns normally.
+      return IntPtr.Zero;
     }
     }).Invoke();
   }

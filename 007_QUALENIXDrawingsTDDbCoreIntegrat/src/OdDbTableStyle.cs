@@ -66,8 +66,8 @@ public partial class OdDbTableStyle : OdDbObject {
 
   /// <summary>
   /// Unlike the void callbacks, this callback must return a value. Each catch block passes the
-  /// error to the native side and then rethrows it. The rethrow ends that path, which C# needs in a
-  /// method with a return value. Removing the throw without adding a return would not compile.
+  /// error to the native side and then returns a zero handle. That return ends the path, which C#
+  /// needs in a method with a return value. Removing it would not compile.
   /// </summary>
   private System.IntPtr SwigDirectorMethodid() {
       // Keep the catch clauses in this order, from most specific to least. C# rejects a catch
@@ -80,21 +80,21 @@ public partial class OdDbTableStyle : OdDbObject {
       }
       catch(QUALENIX.Kernel.TD_RootIntegrated.OdEdEmptyInput error_to_be_marshalled_) {
         TD_DbCoreIntegrated_Globals.throw_native_OdError(error_to_be_marshalled_);
-        throw error_to_be_marshalled_;
+        return System.IntPtr.Zero;
       }
       catch(QUALENIX.Kernel.TD_RootIntegrated.OdEdOtherInput error_to_be_marshalled_) {
         TD_DbCoreIntegrated_Globals.throw_native_OdError(error_to_be_marshalled_);
-        throw error_to_be_marshalled_;
+        return System.IntPtr.Zero;
       }
       catch(QUALENIX.Kernel.TD_RootIntegrated.OdError error_to_be_marshalled_) {
         TD_DbCoreIntegrated_Globals.throw_native_OdError(error_to_be_marshalled_);
-        throw error_to_be_marshalled_;
+        return System.IntPtr.Zero;
       }
       catch (System.Exception error_to_be_marshalled_) {
         // A managed exception that is not one of the error types above reaches the native side
         // only as its ToString text, so its type is lost there.
         TD_DbCoreIntegrated_Globals.throw_native_exception_string(error_to_be_marshalled_.ToString());
-        throw error_to_be_marshalled_;
+        return System.IntPtr.Zero;
       }
   }
 

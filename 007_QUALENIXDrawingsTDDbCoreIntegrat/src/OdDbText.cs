@@ -70,9 +70,9 @@ public partial class OdDbText : OdDbEntity {
   }
 
   /// <summary>
-  /// The body is an immediately invoked lambda so that each catch can end in "throw". That rethrow,
-  /// after the native error call, lets the compiler accept that every path either returns an IntPtr
-  /// or throws.
+  /// The body is an immediately invoked lambda so that each catch can end in a return. The zero
+  /// handle returned after the native error call lets the compiler accept that every path returns
+  /// an IntPtr.
   /// </summary>
   private IntPtr SwigDirectorMethodid() {
     return new Func<IntPtr>(() =>  { 
@@ -80,18 +80,18 @@ public partial class OdDbText : OdDbEntity {
                                        return QUALENIX.Kernel.TD_RootIntegrated.OdDbStub.getCPtr(id()).Handle;
                                    } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdEmptyInput ex) {
                                      TD_DbCoreIntegrated_Globals.throw_native_OdError(ex);
-                                     // Without this rethrow the lambda would have a path with no
-                                     // return value and would not compile.
-                                     throw;
+                                     // Without this zero-handle return the lambda would have a
+                                     // path with no return value and would not compile.
+                                     return IntPtr.Zero;
                                    } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdOtherInput ex) {
                                      TD_DbCoreIntegrated_Globals.throw_native_OdError(ex);
-                                     throw;
+                                     return IntPtr.Zero;
                                    } catch (QUALENIX.Kernel.TD_RootIntegrated.OdError ex) {
                                      TD_DbCoreIntegrated_Globals.throw_native_OdError(ex);
-                                     throw;
+                                     return IntPtr.Zero;
                                    } catch (System.Exception ex) {
                                      TD_DbCoreIntegrated_Globals.throw_native_exception_string(ex.ToString());
-                                     throw;
+                                     return IntPtr.Zero;
                                    }} )(
                                  );
   }

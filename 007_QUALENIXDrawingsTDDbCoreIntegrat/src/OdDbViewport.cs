@@ -69,8 +69,7 @@ public partial class OdDbViewport : OdDbEntity {
 
   /// <summary>
   /// Unlike the void callbacks, this one must still return a value after reporting the error, so
-  /// each handler rethrows instead of falling through; the rethrow via "throw e" resets the managed
-  /// stack trace to this method.
+  /// each handler returns a zero handle instead of falling through.
   /// </summary>
   private IntPtr SwigDirectorMethodid() {
     try {
@@ -78,19 +77,19 @@ public partial class OdDbViewport : OdDbEntity {
     }
  catch (OdEdEmptyInput e) {
       TD_DbCoreIntegrated_Globals.throw_native_OdError(e);
-      throw e;
+      return IntPtr.Zero;
     }
  catch (OdEdOtherInput e) {
       TD_DbCoreIntegrated_Globals.throw_native_OdError(e);
-      throw e;
+      return IntPtr.Zero;
     }
  catch (OdError e) {
       TD_DbCoreIntegrated_Globals.throw_native_OdError(e);
-      throw e;
+      return IntPtr.Zero;
     }
  catch (Exception e) {
       TD_DbCoreIntegrated_Globals.throw_native_exception_string(e.ToString());
-      throw e;
+      return IntPtr.Zero;
     }
   }
 

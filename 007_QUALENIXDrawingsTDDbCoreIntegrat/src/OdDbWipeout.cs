@@ -75,8 +75,8 @@ public partial class OdDbWipeout : OdDbRasterImage {
 
   /// <summary>
   /// This is the only callback shown that has a return value and also a try block. Each catch
-  /// raises the native error and then rethrows, because a value-returning method cannot fall out of
-  /// a catch block without returning or throwing.
+  /// raises the native error and then returns a zero handle, because a value-returning method
+  /// cannot fall out of a catch block without returning.
   /// </summary>
   private global::System.IntPtr SwigDirectorMethodid() {
     try {
@@ -84,17 +84,16 @@ public partial class OdDbWipeout : OdDbRasterImage {
       return c_result;
     } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdEmptyInput ex) {
       TD_DbCoreIntegrated_Globals.throw_native_OdError(ex);
-      // Using throw ex resets the stack trace of the rethrown exception to this method.
-      throw ex;
+      return global::System.IntPtr.Zero;
     } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdOtherInput ex) {
       TD_DbCoreIntegrated_Globals.throw_native_OdError(ex);
-      throw ex;
+      return global::System.IntPtr.Zero;
     } catch (QUALENIX.Kernel.TD_RootIntegrated.OdError ex) {
       TD_DbCoreIntegrated_Globals.throw_native_OdError(ex);
-      throw ex;
+      return global::System.IntPtr.Zero;
     } catch (global::System.Exception ex) {
       TD_DbCoreIntegrated_Globals.throw_native_exception_string(ex.ToString());
-      throw ex;
+      return global::System.IntPtr.Zero;
     }
   }
 

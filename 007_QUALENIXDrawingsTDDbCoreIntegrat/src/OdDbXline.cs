@@ -65,8 +65,8 @@ using System.Runtime.InteropServices;
 
     private IntPtr SwigDirectorMethodid() {
       // The body is wrapped in an immediately invoked Func<IntPtr> so the catch clauses can sit
-      // around a value-returning call. Each catch rethrows after reporting, because C# requires
-      // every path of a value-returning body to return or throw.
+      // around a value-returning call. Each catch returns a zero handle after reporting, because
+      // C# requires every path of a value-returning body to return.
       return new System.Func<IntPtr>(() => {
         try{
           Kernel.TD_RootIntegrated.OdDbStub stub = id();
@@ -75,18 +75,19 @@ using System.Runtime.InteropServices;
           return Kernel.TD_RootIntegrated.OdDbStub.getCPtr(stub).Handle;
         } catch (Kernel.TD_RootIntegrated.OdEdEmptyInput e) {
           TD_DbCoreIntegrated_Globals.throw_native_OdError(e);
-          // This rethrow satisfies the compiler's definite-return rule. Keep it if the reporting
-          // call is changed, or this path stops compiling.
-          throw e;
+          // The zero handle returned after the error is handed to the native side satisfies the
+          // compiler's definite-return rule. Keep it if the reporting call is changed, or this
+          // path stops compiling.
+          return IntPtr.Zero;
         } catch (Kernel.TD_RootIntegrated.OdEdOtherInput e) {
           TD_DbCoreIntegrated_Globals.throw_native_OdError(e);
-          throw e;
+          return IntPtr.Zero;
         } catch (Kernel.TD_RootIntegrated.OdError e) {
           TD_DbCoreIntegrated_Globals.throw_native_OdError(e);
-          throw e;
+          return IntPtr.Zero;
         } catch (Exception e) {
           TD_DbCoreIntegrated_Globals.throw_native_exception_string(e.ToString());
-          throw e;
+          return IntPtr.Zero;
         }
       })();
     }

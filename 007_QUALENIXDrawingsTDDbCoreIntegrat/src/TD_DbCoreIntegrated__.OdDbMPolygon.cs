@@ -56,23 +56,23 @@ public partial class OdDbMPolygon : OdDbEntity {
   }
   private IntPtr SwigDirectorMethodid() {
     try {
-      // A method that returns a value must either return or throw on every path. So each handler
-      // below rethrows after it reports the error to the native side.
+      // A method that returns a value must return on every path. So each handler below returns a
+      // zero handle after it reports the error to the native side.
       var rawResult =
       OdDbStub.getCPtr(id()).Handle;
       return rawResult;
     } catch (OdEdEmptyInput e) {
       TD_DbCoreIntegrated_Globals.throw_native_OdError(e);
-      throw e;
+      return IntPtr.Zero;
     } catch (OdEdOtherInput e) {
       TD_DbCoreIntegrated_Globals.throw_native_OdError(e);
-      throw e;
+      return IntPtr.Zero;
     } catch (OdError e) {
       TD_DbCoreIntegrated_Globals.throw_native_OdError(e);
-      throw e;
+      return IntPtr.Zero;
     } catch (Exception e) {
       TD_DbCoreIntegrated_Globals.throw_native_exception_string(e.ToString());
-      throw e;
+      return IntPtr.Zero;
     }
   }
   private void SwigDirectorMethodsetGsNode(IntPtr pNode) {

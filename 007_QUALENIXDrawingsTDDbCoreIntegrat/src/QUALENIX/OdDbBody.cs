@@ -68,25 +68,24 @@ TD_DbCoreIntegrated_Globals.throw_native_exception_string(e.ToString());
   }
 
   private IntPtr SwigDirectorMethodid() {
-    // The body is wrapped in a lambda so each catch branch can rethrow and the method still has a
-    // value on every path. If the native signalling returns normally, the managed exception is
-    // rethrown to the caller.
+    // The body is wrapped in a lambda so each catch branch can return and the method still has a
+    // value on every path. If the native signalling returns normally, a zero handle is returned to
+    // the caller.
     return (((Func<IntPtr>)(() => {
 try {
       return OdDbStub.getCPtr(id()).Handle;
 } catch (OdEdEmptyInput e) {
 TD_DbCoreIntegrated_Globals.throw_native_OdError(e);
-// Rethrowing with "throw e" resets the stack trace to this frame.
-throw e;
+return IntPtr.Zero;
 } catch (OdEdOtherInput e) {
 TD_DbCoreIntegrated_Globals.throw_native_OdError(e);
-throw e;
+return IntPtr.Zero;
 } catch (OdError e) {
 TD_DbCoreIntegrated_Globals.throw_native_OdError(e);
-throw e;
+return IntPtr.Zero;
 } catch (System.Exception e) {
 TD_DbCoreIntegrated_Globals.throw_native_exception_string(e.ToString());
-throw e;
+return IntPtr.Zero;
  }
 }))());
   }
