@@ -26,7 +26,7 @@ namespace VX.Tests
         [Theory]
         [InlineData(null, null, "m", "MH-From", "MH-To", "m", true)]
         [InlineData(2, null, null, "MH-To", "MH-From", "m", false)]
-        [InlineData(1, 2, "mm", "MH-To", "MH-From", "ft", true)]
+        [InlineData(1, 2, "mm", "MH-To", "MH-From", "ft", false)]
         [InlineData(2, 2, "M", "MH-To", "MH-From", "m", false)]
         public void StartInterface_WritesStartupFileSpiralloAccepts_AndStartsTheProgram(
             int? flowDir, int? inspectionDir, string? templateUnit,

@@ -118,9 +118,8 @@ namespace TORLATIX.App.ValvaRia.VX.LOGIC.Spirallo
                 ) ?? string.Empty;
             }
 
-            // This records only the flow direction; the inspection direction influences nothing
-            // but the manhole order above.
-            settings.SpiralloApplication.InspInFlowDirection = isPositive;
+            // This follows the same flow and inspection direction rule as the manhole order above.
+            settings.SpiralloApplication.InspInFlowDirection = isPositive && (inspec?.INS_InspectionDir != 2);
 
             // send header and contractor
             LaserScanInteraction.FillHeaderAndContractor(settings.Contractor, settings.Printing);
