@@ -21,7 +21,7 @@ namespace VxStartSpirallo
         {
             string spiralloPath = Path.GetFullPath(args.Length > 0
                 ? args[0]
-                : Path.Combine("002_ValvaRiaSpirallo2", "bin", "Debug", "net48", "ValvaRia.Spirallo2.exe"));
+                : Path.Combine("ValvaRia.Spirallo2", "bin", "Debug", "net48", "ValvaRia.Spirallo2.exe"));
             TORLATIXCommon.Application.Environment.ValvaRiaSpiralloVxFullPath = spiralloPath;
 
             WCProject project = new WCProject
