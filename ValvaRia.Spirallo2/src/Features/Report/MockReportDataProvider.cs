@@ -282,7 +282,7 @@ public class MockReportDataProvider : IReportOptions, IReportScanStats, IReportH
         var map = new Dictionary<string, string>();
         foreach (var file in Directory.GetFiles(root))
         {
-            var name = Path.GetFileName(file); // e.g. "SectionId_DISTANCE"
+            var name = Path.GetFileName(file); // e.g. "FV0003_001234_0.bmp"
             // The distance key is the second segment of the "_"-separated name
             if (name.Contains('_'))
             {
