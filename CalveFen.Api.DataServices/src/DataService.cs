@@ -35,16 +35,16 @@ public class DataService : IApiDataService, IApiDataGetViewItemsFeature
     /// </summary>
     public async IAsyncEnumerable<DataGetProjectEquipmentViewItemsResponse> ProjectEquipmentViewItemsAsync(DataGetViewItemsRequest request, [System.Runtime.CompilerServices.EnumeratorCancellation] CancellationToken cancellationToken = default)
     {
-        // Every method in this class follows one shape: the helper yields (items, index, hasItem)
+        // Every method in this class follows one shape: the helper yields (items, index, isLastBatch)
         // tuples for the entity type named in the type argument, and each tuple becomes exactly
         // one response. The type argument alone picks which master data list is read, so it must
         // match the response type built below.
-        await foreach (var (viewItems, index, hasItem) in DataServiceHelper.ViewItemsAsync<ProjectEquipment>(request, _logger, cancellationToken))
+        await foreach (var (viewItems, index, isLastBatch) in DataServiceHelper.ViewItemsAsync<ProjectEquipment>(request, _logger, cancellationToken))
         {
             // The helper creates the response from the request and marks it with this page's index
-            // and whether more items follow; Items stays unset until the next line, so the
+            // and whether it is the last page; Items stays unset until the next line, so the
             // response must not be yielded before it is filled.
-            var inheritedResponse = DataServiceHelper.NewDataGetViewResponse<DataGetProjectEquipmentViewItemsResponse>(request, index, hasItem);
+            var inheritedResponse = DataServiceHelper.NewDataGetViewResponse<DataGetProjectEquipmentViewItemsResponse>(request, index, isLastBatch);
             // The page list from the helper is attached as it is, so one yielded response carries
             // one page of items.
             inheritedResponse.Items = viewItems;
@@ -62,9 +62,9 @@ public class DataService : IApiDataService, IApiDataGetViewItemsFeature
     public async IAsyncEnumerable<DataGetProjectOperatorViewItemsResponse> ProjectOperatorViewItemsAsync(DataGetViewItemsRequest request, [System.Runtime.CompilerServices.EnumeratorCancellation] CancellationToken cancellationToken = default)
     {
         // Same page-per-response shape as the equipment method, reading ProjectOperator items.
-        await foreach (var (viewItems, index, hasItem) in DataServiceHelper.ViewItemsAsync<ProjectOperator>(request, _logger, cancellationToken))
+        await foreach (var (viewItems, index, isLastBatch) in DataServiceHelper.ViewItemsAsync<ProjectOperator>(request, _logger, cancellationToken))
         {
-            var inheritedResponse = DataServiceHelper.NewDataGetViewResponse<DataGetProjectOperatorViewItemsResponse>(request, index, hasItem);
+            var inheritedResponse = DataServiceHelper.NewDataGetViewResponse<DataGetProjectOperatorViewItemsResponse>(request, index, isLastBatch);
             inheritedResponse.Items = viewItems;
             yield return inheritedResponse;
         }
@@ -76,9 +76,9 @@ public class DataService : IApiDataService, IApiDataGetViewItemsFeature
     public async IAsyncEnumerable<DataGetProjectParticipantViewItemsResponse> ProjectParticipantViewItemsAsync(DataGetViewItemsRequest request, [System.Runtime.CompilerServices.EnumeratorCancellation] CancellationToken cancellationToken = default)
     {
         // Same page-per-response shape, reading ProjectParticipant items.
-        await foreach (var (viewItems, index, hasItem) in DataServiceHelper.ViewItemsAsync<ProjectParticipant>(request, _logger, cancellationToken))
+        await foreach (var (viewItems, index, isLastBatch) in DataServiceHelper.ViewItemsAsync<ProjectParticipant>(request, _logger, cancellationToken))
         {
-            var inheritedResponse = DataServiceHelper.NewDataGetViewResponse<DataGetProjectParticipantViewItemsResponse>(request, index, hasItem);
+            var inheritedResponse = DataServiceHelper.NewDataGetViewResponse<DataGetProjectParticipantViewItemsResponse>(request, index, isLastBatch);
             inheritedResponse.Items = viewItems;
             yield return inheritedResponse;
         }
@@ -90,9 +90,9 @@ public class DataService : IApiDataService, IApiDataGetViewItemsFeature
     public async IAsyncEnumerable<DataGetProjectWorkGroupViewItemsResponse> ProjectWorkGroupViewItemsAsync(DataGetViewItemsRequest request, [System.Runtime.CompilerServices.EnumeratorCancellation] CancellationToken cancellationToken = default)
     {
         // Same page-per-response shape, reading ProjectWorkGroup items.
-        await foreach (var (viewItems, index, hasItem) in DataServiceHelper.ViewItemsAsync<ProjectWorkGroup>(request, _logger, cancellationToken))
+        await foreach (var (viewItems, index, isLastBatch) in DataServiceHelper.ViewItemsAsync<ProjectWorkGroup>(request, _logger, cancellationToken))
         {
-            var inheritedResponse = DataServiceHelper.NewDataGetViewResponse<DataGetProjectWorkGroupViewItemsResponse>(request, index, hasItem);
+            var inheritedResponse = DataServiceHelper.NewDataGetViewResponse<DataGetProjectWorkGroupViewItemsResponse>(request, index, isLastBatch);
             inheritedResponse.Items = viewItems;
             yield return inheritedResponse;
         }
@@ -104,9 +104,9 @@ public class DataService : IApiDataService, IApiDataGetViewItemsFeature
     public async IAsyncEnumerable<DataGetProjectWorkProcessViewItemsResponse> ProjectWorkProcessViewItemsAsync(DataGetViewItemsRequest request, [System.Runtime.CompilerServices.EnumeratorCancellation] CancellationToken cancellationToken = default)
     {
         // Same page-per-response shape, reading ProjectWorkProcess items.
-        await foreach (var (viewItems, index, hasItem) in DataServiceHelper.ViewItemsAsync<ProjectWorkProcess>(request, _logger, cancellationToken))
+        await foreach (var (viewItems, index, isLastBatch) in DataServiceHelper.ViewItemsAsync<ProjectWorkProcess>(request, _logger, cancellationToken))
         {
-            var inheritedResponse = DataServiceHelper.NewDataGetViewResponse<DataGetProjectWorkProcessViewItemsResponse>(request, index, hasItem);
+            var inheritedResponse = DataServiceHelper.NewDataGetViewResponse<DataGetProjectWorkProcessViewItemsResponse>(request, index, isLastBatch);
             inheritedResponse.Items = viewItems;
             yield return inheritedResponse;
         }
@@ -122,9 +122,9 @@ public class DataService : IApiDataService, IApiDataGetViewItemsFeature
     {
         // Global lists use the same request type and paging as project lists; only the entity type
         // and response type differ.
-        await foreach (var (viewItems, index, hasItem) in DataServiceHelper.ViewItemsAsync<GlobalEquipment>(request, _logger, cancellationToken))
+        await foreach (var (viewItems, index, isLastBatch) in DataServiceHelper.ViewItemsAsync<GlobalEquipment>(request, _logger, cancellationToken))
         {
-            var inheritedResponse = DataServiceHelper.NewDataGetViewResponse<DataGetGlobalEquipmentViewItemsResponse>(request, index, hasItem);
+            var inheritedResponse = DataServiceHelper.NewDataGetViewResponse<DataGetGlobalEquipmentViewItemsResponse>(request, index, isLastBatch);
             inheritedResponse.Items = viewItems;
             yield return inheritedResponse;
         }
@@ -136,9 +136,9 @@ public class DataService : IApiDataService, IApiDataGetViewItemsFeature
     public async IAsyncEnumerable<DataGetGlobalOperatorViewItemsResponse> GlobalOperatorViewItemsAsync(DataGetViewItemsRequest request, [System.Runtime.CompilerServices.EnumeratorCancellation] CancellationToken cancellationToken = default)
     {
         // Same page-per-response shape, reading GlobalOperator items.
-        await foreach (var (viewItems, index, hasItem) in DataServiceHelper.ViewItemsAsync<GlobalOperator>(request, _logger, cancellationToken))
+        await foreach (var (viewItems, index, isLastBatch) in DataServiceHelper.ViewItemsAsync<GlobalOperator>(request, _logger, cancellationToken))
         {
-            var inheritedResponse = DataServiceHelper.NewDataGetViewResponse<DataGetGlobalOperatorViewItemsResponse>(request, index, hasItem);
+            var inheritedResponse = DataServiceHelper.NewDataGetViewResponse<DataGetGlobalOperatorViewItemsResponse>(request, index, isLastBatch);
             inheritedResponse.Items = viewItems;
             yield return inheritedResponse;
         }
@@ -150,9 +150,9 @@ public class DataService : IApiDataService, IApiDataGetViewItemsFeature
     public async IAsyncEnumerable<DataGetGlobalParticipantViewItemsResponse> GlobalParticipantViewItemsAsync(DataGetViewItemsRequest request, [System.Runtime.CompilerServices.EnumeratorCancellation] CancellationToken cancellationToken = default)
     {
         // Same page-per-response shape, reading GlobalParticipant items.
-        await foreach (var (viewItems, index, hasItem) in DataServiceHelper.ViewItemsAsync<GlobalParticipant>(request, _logger, cancellationToken))
+        await foreach (var (viewItems, index, isLastBatch) in DataServiceHelper.ViewItemsAsync<GlobalParticipant>(request, _logger, cancellationToken))
         {
-            var inheritedResponse = DataServiceHelper.NewDataGetViewResponse<DataGetGlobalParticipantViewItemsResponse>(request, index, hasItem);
+            var inheritedResponse = DataServiceHelper.NewDataGetViewResponse<DataGetGlobalParticipantViewItemsResponse>(request, index, isLastBatch);
             inheritedResponse.Items = viewItems;
             yield return inheritedResponse;
         }
@@ -164,9 +164,9 @@ public class DataService : IApiDataService, IApiDataGetViewItemsFeature
     public async IAsyncEnumerable<DataGetGlobalWorkGroupViewItemsResponse> GlobalWorkGroupViewItemsAsync(DataGetViewItemsRequest request, [System.Runtime.CompilerServices.EnumeratorCancellation] CancellationToken cancellationToken = default)
     {
         // Same page-per-response shape, reading GlobalWorkGroup items.
-        await foreach (var (viewItems, index, hasItem) in DataServiceHelper.ViewItemsAsync<GlobalWorkGroup>(request, _logger, cancellationToken))
+        await foreach (var (viewItems, index, isLastBatch) in DataServiceHelper.ViewItemsAsync<GlobalWorkGroup>(request, _logger, cancellationToken))
         {
-            var inheritedResponse = DataServiceHelper.NewDataGetViewResponse<DataGetGlobalWorkGroupViewItemsResponse>(request, index, hasItem);
+            var inheritedResponse = DataServiceHelper.NewDataGetViewResponse<DataGetGlobalWorkGroupViewItemsResponse>(request, index, isLastBatch);
             inheritedResponse.Items = viewItems;
             yield return inheritedResponse;
         }
@@ -178,9 +178,9 @@ public class DataService : IApiDataService, IApiDataGetViewItemsFeature
     public async IAsyncEnumerable<DataGetGlobalWorkProcessViewItemsResponse> GlobalWorkProcessViewItemsAsync(DataGetViewItemsRequest request, [System.Runtime.CompilerServices.EnumeratorCancellation] CancellationToken cancellationToken = default)
     {
         // Same page-per-response shape, reading GlobalWorkProcess items.
-        await foreach (var (viewItems, index, hasItem) in DataServiceHelper.ViewItemsAsync<GlobalWorkProcess>(request, _logger, cancellationToken))
+        await foreach (var (viewItems, index, isLastBatch) in DataServiceHelper.ViewItemsAsync<GlobalWorkProcess>(request, _logger, cancellationToken))
         {
-            var inheritedResponse = DataServiceHelper.NewDataGetViewResponse<DataGetGlobalWorkProcessViewItemsResponse>(request, index, hasItem);
+            var inheritedResponse = DataServiceHelper.NewDataGetViewResponse<DataGetGlobalWorkProcessViewItemsResponse>(request, index, isLastBatch);
             inheritedResponse.Items = viewItems;
             yield return inheritedResponse;
         }
@@ -193,9 +193,9 @@ public class DataService : IApiDataService, IApiDataGetViewItemsFeature
     {
         // Section measurements sit in the global data region but are read through the same helper
         // as every other list, reading SectionMeasurement items.
-        await foreach (var (viewItems, index, hasItem) in DataServiceHelper.ViewItemsAsync<SectionMeasurement>(request, _logger, cancellationToken))
+        await foreach (var (viewItems, index, isLastBatch) in DataServiceHelper.ViewItemsAsync<SectionMeasurement>(request, _logger, cancellationToken))
         {
-            var inheritedResponse = DataServiceHelper.NewDataGetViewResponse<DataGetSectionMeasurementViewItemsResponse>(request, index, hasItem);
+            var inheritedResponse = DataServiceHelper.NewDataGetViewResponse<DataGetSectionMeasurementViewItemsResponse>(request, index, isLastBatch);
             inheritedResponse.Items = viewItems;
             yield return inheritedResponse;
         }

@@ -30,9 +30,9 @@ public class SectionRepositoryService : IApiSectionRepositoryService, IApiSectio
         return DataContextHelper.CreateDataContext(createRequest.ProjectDbConnectionInfo, createRequest.ProjectMetaDbConnectionInfo, createRequest.GlobalMetaDbConnectionInfo, _logger);
     }
 
-    private IWCv2DataContext CreateDataContext(UpdateRequest createRequest)
+    private IWCv2DataContext CreateDataContext(UpdateRequest updateRequest)
     {
-        return DataContextHelper.CreateDataContext(createRequest.ProjectDbConnectionInfo, createRequest.ProjectMetaDbConnectionInfo, createRequest.GlobalMetaDbConnectionInfo, _logger);
+        return DataContextHelper.CreateDataContext(updateRequest.ProjectDbConnectionInfo, updateRequest.ProjectMetaDbConnectionInfo, updateRequest.GlobalMetaDbConnectionInfo, _logger);
     }
 
     /// <summary>
