@@ -19,7 +19,7 @@ namespace ValvaRia.VideoMetadataGrabber
 
     public static class H264SeiParser
     {
-        #region Unregregistered data
+        #region Unregistered data
         /// <summary>
         /// Parses SEI (Supplemental Enhancement Information) RBSP data and returns a list of SEI messages.
         /// </summary>
@@ -27,7 +27,7 @@ namespace ValvaRia.VideoMetadataGrabber
         {
             // The first RBSP byte is the SEI payloadType and is used as the type of every message
             // returned; an empty span throws here before the length check.
-            var specialCan = rbsp[0];
+            var payloadType = rbsp[0];
 
             var messages = new List<H264SeiMessage>();
             // Payload of 16 bytes or fewer gives no messages.
@@ -47,9 +47,9 @@ namespace ValvaRia.VideoMetadataGrabber
                 var data = rbsp.Slice(index, 24).ToArray();
                 messages.Add(new H264SeiMessage
                 {
-                    PayloadTypeRaw = specialCan,
+                    PayloadTypeRaw = payloadType,
                     Payload = data,
-                    Type = Enum.IsDefined(typeof(H264SeiType), specialCan) ? (H264SeiType)specialCan : null
+                    Type = Enum.IsDefined(typeof(H264SeiType), payloadType) ? (H264SeiType)payloadType : null
                 });
             }
 

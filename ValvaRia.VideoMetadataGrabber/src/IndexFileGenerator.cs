@@ -55,13 +55,13 @@ namespace ValvaRia.VideoMetadataGrabber
                
             }
             
-            var exactTimstampsGroupedData = GetDataWhereCanMessagesHaveSameTimestamps(seiDataList);
+            var exactTimestampsGroupedData = GetDataWhereCanMessagesHaveSameTimestamps(seiDataList);
 
             // When no meter-count and pan-angle readings share a PTS, falls back to a running
             // value per reading.
-            if (!exactTimstampsGroupedData.Any())
+            if (!exactTimestampsGroupedData.Any())
             {
-               exactTimstampsGroupedData = GetAllData(seiDataList);
+               exactTimestampsGroupedData = GetAllData(seiDataList);
             }
 
             switch (format)
@@ -69,7 +69,7 @@ namespace ValvaRia.VideoMetadataGrabber
                 case OutputFormat.IndexFile:
                 case OutputFormat.Text:
                 case OutputFormat.CamSet:
-                    return CreateIndexFileText(exactTimstampsGroupedData);
+                    return CreateIndexFileText(exactTimestampsGroupedData);
                 case OutputFormat.Unknown:
                 default:
                     break;
