@@ -69,9 +69,9 @@ namespace TORLATIX.App.ValvaRia.VX.LOGIC.Spirallo
 
             // ReverseScan comes from the shared LaserScan configuration, so it follows the option
             // set for the laser scan tools, defaulting to false.
-            TORLATIX.Core.clsConfiguration mFunctionCFG = TORLATIX.Core.clsConfiguration.GetWritableConfiguration("LaserScan", "LaserScan");
+            TORLATIX.Core.clsConfiguration laserScanConfig = TORLATIX.Core.clsConfiguration.GetWritableConfiguration("LaserScan", "LaserScan");
 
-            settings.SpiralloApplication.ReverseScan = mFunctionCFG.GetBool("Application", "chkReverseScan", false);
+            settings.SpiralloApplication.ReverseScan = laserScanConfig.GetBool("Application", "chkReverseScan", false);
 
             string unit = "m";
             // Only "m", "M" or a null template unit give metres; any other value, including "mm"
