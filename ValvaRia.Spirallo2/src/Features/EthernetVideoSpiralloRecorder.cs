@@ -13,12 +13,12 @@ namespace ValvaRia.Spirallo2.Features;
 /// </summary>
 public class EthernetVideoSpiralloRecorder : ISpiralloRecorder
 {
-    private readonly IBasicVideoGrabber _recorder;
+    private readonly IBasicVideoGrabber _videoGrabber;
     private Measurement? _measurement;
-    private string _recordingFileName = string.Empty;
+    private string _recordingFilePath = string.Empty;
 
     /// <summary>Initializes a new instance using the specified basic video grabber.</summary>
-    public EthernetVideoSpiralloRecorder(IBasicVideoGrabber videoGrabber) => _recorder = videoGrabber;
+    public EthernetVideoSpiralloRecorder(IBasicVideoGrabber videoGrabber) => _videoGrabber = videoGrabber;
 
     /// <summary>Gets or sets the native handle of the host panel where live video is rendered.</summary>
     public nint LiveVideoPanelHandle { get; set; }
@@ -26,8 +26,8 @@ public class EthernetVideoSpiralloRecorder : ISpiralloRecorder
     /// <summary>Gets or sets the absolute path for the current synchronized recording file.</summary>
     public string FilePath
     {
-        get => _recordingFileName;
-        set => _recordingFileName = value;
+        get => _recordingFilePath;
+        set => _recordingFilePath = value;
     }
 
     /// <inheritdoc />
@@ -38,9 +38,9 @@ public class EthernetVideoSpiralloRecorder : ISpiralloRecorder
     {
         // Order matters: the grabber is initialised, then the device started, then live preview
         // started. The first failing step throws and later steps are skipped.
-        ThrowOnError(_recorder.Init(LiveVideoPanelHandle), nameof(_recorder.Init));
-        ThrowOnError(_recorder.StartDevice(), nameof(_recorder.StartDevice));
-        ThrowOnError(_recorder.StartLiveVideo(LiveVideoPanelHandle), nameof(_recorder.StartLiveVideo));
+        ThrowOnError(_videoGrabber.Init(LiveVideoPanelHandle), nameof(_videoGrabber.Init));
+        ThrowOnError(_videoGrabber.StartDevice(), nameof(_videoGrabber.StartDevice));
+        ThrowOnError(_videoGrabber.StartLiveVideo(LiveVideoPanelHandle), nameof(_videoGrabber.StartLiveVideo));
     }
 
     /// <inheritdoc />
@@ -55,10 +55,10 @@ public class EthernetVideoSpiralloRecorder : ISpiralloRecorder
         // StartRecord fails.
         measurement.Status = MeasurementStatus.Recording;
         measurement.StartTime = TimeSpan.Zero;
-        _recordingFileName = measurement.Paths.VideoFilePath;
+        _recordingFilePath = measurement.Paths.VideoFilePath;
         // Passed by ref because the grabber may change the file name. FilePath then reflects the
         // name actually used.
-        ThrowOnError(_recorder.StartRecord(ref _recordingFileName), nameof(_recorder.StartRecord));
+        ThrowOnError(_videoGrabber.StartRecord(ref _recordingFilePath), nameof(_videoGrabber.StartRecord));
     }
 
     /// <inheritdoc />
@@ -78,11 +78,11 @@ public class EthernetVideoSpiralloRecorder : ISpiralloRecorder
             throw new InvalidOperationException("Cannot stop: no measurement has been started.");
 
         // The recording time is read before StopRecord, while the grabber still reports it.
-        _measurement.EndTime = _recorder.RecordingTime;
-        ThrowOnError(_recorder.StopRecord(), nameof(_recorder.StopRecord));
+        _measurement.EndTime = _videoGrabber.RecordingTime;
+        ThrowOnError(_videoGrabber.StopRecord(), nameof(_videoGrabber.StopRecord));
         // Live preview is stopped together with the recording, so a new preview needs
         // InitAndStartPreview again.
-        ThrowOnError(_recorder.StopLiveVideo(), nameof(_recorder.StopLiveVideo));
+        ThrowOnError(_videoGrabber.StopLiveVideo(), nameof(_videoGrabber.StopLiveVideo));
     }
 
     /// <inheritdoc />
@@ -90,14 +90,14 @@ public class EthernetVideoSpiralloRecorder : ISpiralloRecorder
         Task.Run(Stop, cancellationToken);
 
     /// <inheritdoc />
-    public void Pause() => ThrowOnError(_recorder.PauseRecord(), nameof(_recorder.PauseRecord));
+    public void Pause() => ThrowOnError(_videoGrabber.PauseRecord(), nameof(_videoGrabber.PauseRecord));
 
     /// <inheritdoc />
     public Task PauseAsync(CancellationToken cancellationToken) =>
         Task.Run(Pause, cancellationToken);
 
     /// <inheritdoc />
-    public void Resume() => ThrowOnError(_recorder.ResumeRecord(), nameof(_recorder.ResumeRecord));
+    public void Resume() => ThrowOnError(_videoGrabber.ResumeRecord(), nameof(_videoGrabber.ResumeRecord));
 
     /// <inheritdoc />
     public Task ResumeAsync(CancellationToken cancellationToken) =>

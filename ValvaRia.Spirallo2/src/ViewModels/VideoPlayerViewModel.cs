@@ -184,13 +184,13 @@ namespace ValvaRia.Spirallo2.ViewModels
         {
             // The callback runs on a player thread; property updates are marshalled to the UI
             // thread.
-            var _mediaPlayer = GetMediaPlayer();
-            if (_mediaPlayer != null)
+            var mediaPlayer = GetMediaPlayer();
+            if (mediaPlayer != null)
             {
                 _dispatcherService.BeginInvoke(() =>
                 {
                     // MuteVideo is set true whenever the file has any audio track.
-                    MuteVideo = _mediaPlayer.AudioTrackCount > 0;
+                    MuteVideo = mediaPlayer.AudioTrackCount > 0;
                     if (MuteVideo)
                         MuteVideoTxt = "\uE767";
                     else
@@ -204,8 +204,8 @@ namespace ValvaRia.Spirallo2.ViewModels
 
         private void MediaPlayer_TimeChanged(object sender, MediaPlayerTimeChangedEventArgs e)
         {
-            var _mediaPlayer = GetMediaPlayer();
-            if (_mediaPlayer != null)
+            var mediaPlayer = GetMediaPlayer();
+            if (mediaPlayer != null)
             {
                 // Copied before BeginInvoke so the queued update uses this event's time.
                 long time = e.Time;

@@ -31,7 +31,7 @@ public class VideoTabViewModel
   [BindableProperty]
   public virtual string DistanceLabel { get; set; } = "Distance:";
   [BindableProperty]
-  public virtual string DistanceValue { get; set; } = "--";
+  public virtual string DistanceValue { get; set; } = EMPTY_VALUE;
   [BindableProperty]
   public virtual string InspectionVideo { get; set; } = "Inspection Video";
   public virtual bool LaserOnlyEnabled { get; set; } = true;
@@ -43,15 +43,15 @@ public class VideoTabViewModel
   [BindableProperty]
   public virtual string DiameterLabel { get; set; } = "Diameter:";
   [BindableProperty]
-  public virtual string DiameterValue { get; set; } = "--";
+  public virtual string DiameterValue { get; set; } = EMPTY_VALUE;
   [BindableProperty]
   public virtual string DeformationLabel { get; set; } = "Deformation:";
   [BindableProperty]
-  public virtual string DeformationValue { get; set; } = "--";
+  public virtual string DeformationValue { get; set; } = EMPTY_VALUE;
   [BindableProperty]
   public virtual string OvalityLabel { get; set; } = "Ovality:";
   [BindableProperty]
-  public virtual string OvalityValue { get; set; } = "--";
+  public virtual string OvalityValue { get; set; } = EMPTY_VALUE;
 
   [BindableProperty]
   public virtual string ChartTitle { get; set; } = "Ovality Profile";
@@ -78,11 +78,11 @@ public class VideoTabViewModel
     _animationTimer.Interval = 100;
     // System.Timers.Timer raises Elapsed on a thread-pool thread, so this handler and the refresh
     // callback run off the UI thread.
-    _animationTimer.Elapsed += AnimationCircleClickEventHandler;
+    _animationTimer.Elapsed += OnAnimationTimerElapsed;
     CurrentFrame = Frames[0];
   }
 
-  private void AnimationCircleClickEventHandler(object? sender, EventArgs e)
+  private void OnAnimationTimerElapsed(object? sender, EventArgs e)
   {
     // Reaching the end of Frames costs one tick that only resets the index. That tick redraws the
     // same frame again before the loop starts over.

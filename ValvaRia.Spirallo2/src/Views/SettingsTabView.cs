@@ -93,9 +93,9 @@ public class SettingsTabView : XtraUserControl
             return null;
         }
 
-        var isDarkMode = _viewModel.LoadSettingsForMeasurement(measurement);
+        var perMeasurementCalibration = _viewModel.LoadSettingsForMeasurement(measurement);
         ReloadFromModel();
-        return isDarkMode;
+        return perMeasurementCalibration;
     }
 
     public SettingsTabViewModel? GetViewModel() => _viewModel;

@@ -171,11 +171,11 @@ namespace ValvaRia.Spirallo2.Views
             int y2 = centerY;
             g.DrawLine(pen, x1, y1, x2, y2);
 
-            int themenUp = centerX;
-            int themenDown = centerY + radius;
-            int themenLeft = centerX;
-            int themenRight = centerY - radius;
-            g.DrawLine(pen, themenUp, themenDown, themenLeft, themenRight);
+            int verticalX1 = centerX;
+            int verticalY1 = centerY + radius;
+            int verticalX2 = centerX;
+            int verticalY2 = centerY - radius;
+            g.DrawLine(pen, verticalX1, verticalY1, verticalX2, verticalY2);
 
             pen.Color = Color.Red;
             // The cross-section is rebuilt for the current center and radius on every paint, so
@@ -286,9 +286,9 @@ namespace ValvaRia.Spirallo2.Views
             // empty.
             this.ovalityChart.Series[0].Points.Clear();
 
-            foreach (var dataponts in this._viewModelContext.ViewModel.ChartData)
+            foreach (var dataPoint in this._viewModelContext.ViewModel.ChartData)
             {
-                var point = new SeriesPoint(dataponts.X, dataponts.Y);
+                var point = new SeriesPoint(dataPoint.X, dataPoint.Y);
                 this.ovalityChart.Series[0].Points.Add(point);
             }
         }
@@ -379,7 +379,7 @@ namespace ValvaRia.Spirallo2.Views
             try
             {
                 var diagramPoint = xyDiagram.PointToDiagram(location);
-                var distanceM = (double)diagramPoint.NumericalArgument;
+                var distanceM = diagramPoint.NumericalArgument;
                 // The view model gives seconds; the player seeks in milliseconds. For example, 2.5
                 // s becomes 2500 ms. The fraction below 1 ms is truncated.
                 var timeMs = (long)(this._viewModelContext.ViewModel.DistanceToVideoTimeSec((float)distanceM) * 1000);

@@ -447,9 +447,9 @@ public class MeasurementReportDataProvider : IReportOptions, IReportScanStats, I
     /// </summary>
     public Bitmap GetFrontView(double distanceMM)
     {
-        var frontMM = CrossFileParser.MapDisplayedDistanceToSourceDistance(
+        var sourceDistanceMM = CrossFileParser.MapDisplayedDistanceToSourceDistance(
             _rawScanData, (float)distanceMM, _reverseScan);
-        return _frontScanProvider.GetFrontView(frontMM);
+        return _frontScanProvider.GetFrontView(sourceDistanceMM);
     }
     #endregion
 

@@ -376,22 +376,22 @@ public class MockReportDataProvider : IReportOptions, IReportScanStats, IReportH
         // Mock data: 100 points, each 25mm apart (2.5m scan length)
         for (int i = 0; i < 100; i++)
         {
-            float scanLength = i * 25.0f;
+            float distanceMM = i * 25.0f;
             // A radius of 150 mm varying by about 2 mm along the pipe; the flow value is twice the
             // radius and the area is pi times its square, e.g. about 70686 at 150.
-            float spLf       = 150.0f + 2.0f * (float)Math.Sin(i * 0.1);
-            float spL50_fg   = 1.0f  + 0.5f * (float)Math.Sin(i * 0.15);
-            float spFlow     = spLf * 2.0f;
-            float spFg       = (float)(spLf * spLf * Math.PI);
+            float radiusMM       = 150.0f + 2.0f * (float)Math.Sin(i * 0.1);
+            float ovalityPC   = 1.0f  + 0.5f * (float)Math.Sin(i * 0.15);
+            float diameterMM     = radiusMM * 2.0f;
+            float areaMM2       = (float)(radiusMM * radiusMM * Math.PI);
 
             dataPoints.Add(new ReportDataPoint(
-                DistMM: scanLength,
-                OvalityPC: spL50_fg,
-                DiameterMM: spFlow,
-                AvgRadiusMM: spLf,
+                DistMM: distanceMM,
+                OvalityPC: ovalityPC,
+                DiameterMM: diameterMM,
+                AvgRadiusMM: radiusMM,
                 AreaPC: 100.0f,
-                AreaMM2: spFg,
-                RadiiMM: [.. Enumerable.Repeat(spLf, 72)]
+                AreaMM2: areaMM2,
+                RadiiMM: [.. Enumerable.Repeat(radiusMM, 72)]
             ));
         }
 
