@@ -68,7 +68,7 @@ namespace ValvaRia.Spirallo2.Services
         {
             var pal = _paletteBitmap.Palette;
             for (int i = 0; i < PALETTE_SIZE; i++)
-                pal.Entries[i] = InterpolateFromStops(_activeStops, i / 256f);
+                pal.Entries[i] = InterpolateFromStops(_activeStops, i / (float)PALETTE_SIZE);
             // Palette returns a copy, so edits to the entries take effect only when assigned back
             // to the bitmap.
             _paletteBitmap.Palette = pal; // write back

@@ -369,7 +369,7 @@ public class RecordingTabViewModel
         string filePath = _currentRecorder?.FilePath ?? string.Empty;
         // With no recorder, the recording type falls back to enum value 0 and the file path to
         // empty, so the missing-file branch below handles a stop without a prior start.
-        VideoRecordingType recordingType = (VideoRecordingType)(_currentRecorder?.RecordingType ?? 0);
+        VideoRecordingType recordingType = _currentRecorder?.RecordingType ?? 0;
         // The recorder is dropped before processing, so a later pause or stop in this session
         // finds no recorder; PauseMeasurement then awaits a null task through the null-conditional
         // call.
