@@ -193,9 +193,9 @@ internal class DefaultMergeStrategy : IMergeStrategy
                     }
                 }
 
-                CommandWrapper command1 = _commandGenerator.GetDeleteRowsOtherThanConstraintCommand(masterPrimaryKey);
+                CommandWrapper deleteOtherRowsCommand = _commandGenerator.GetDeleteRowsOtherThanConstraintCommand(masterPrimaryKey);
 
-                await database.Handler.ExecuteAsync(database.Connection, command1.Sql, command1.Parameters, null, token);
+                await database.Handler.ExecuteAsync(database.Connection, deleteOtherRowsCommand.Sql, deleteOtherRowsCommand.Parameters, null, token);
                 // After the rows other than the master are deleted, the remaining rows matching
                 // the master key are deleted with order number 0.
                 await QueryHelper.DeleteRowsAsync(_commandGenerator, database, masterPrimaryKey, 0, token);

@@ -18,8 +18,8 @@ namespace Valvaria.Merger.ProjectMerge
     public static async Task<int> GetTargetOrderNumber(CommandGenerator commandGenerator, DatabaseWrapper database, ConstraintWrapper constraint,
       CancellationToken token, bool max, bool prioritiseUndeletedRows = false, IDictionary<string, string> expressions = null)
     {
-      var countCommand = commandGenerator.GetTargetOrderNumberCommand(constraint, max, prioritiseUndeletedRows, expressions);
-      return await database.Handler.ExecuteScalarAsync<int>(database.Connection, countCommand.Sql, countCommand.Parameters, token);
+      var targetOrderNumberCommand = commandGenerator.GetTargetOrderNumberCommand(constraint, max, prioritiseUndeletedRows, expressions);
+      return await database.Handler.ExecuteScalarAsync<int>(database.Connection, targetOrderNumberCommand.Sql, targetOrderNumberCommand.Parameters, token);
     }
 
     public static async Task<IReadOnlyList<ConstraintWrapper>> GetAllPrimaryKeysAsync(CommandGenerator commandGenerator, DatabaseWrapper database,
@@ -82,8 +82,8 @@ namespace Valvaria.Merger.ProjectMerge
     
     public static async Task RemoveUniqueIndexesDuplicatesAsync(CommandGenerator commandGenerator, MergerConfiguration configuration, Logger logger, 
       LogContext logContext, TableWrapper table, IReadOnlyList<DatabaseWrapper> databases, IReadOnlyList<IndexModel> indexes, 
-      CancellationToken token, bool sourceWins, Func<(int targetOrder, int secondaryOrder, ConstraintWrapper duplicatedKey, ConstraintWrapper masterKey, 
-      ConstraintWrapper secondaryKey), Task> postProcessFunc)
+      CancellationToken token, bool sourceWins, Func<(int sourceTargetOrderNumber, int minSourceTargetOrderNumber, ConstraintWrapper sourceConstraint, ConstraintWrapper masterConstraint, 
+      ConstraintWrapper excludeSelf), Task> postProcessFunc)
     {
       foreach (var index in indexes)
       {
@@ -209,14 +209,14 @@ namespace Valvaria.Merger.ProjectMerge
       queue.Enqueue((tableModel, constraint));
       while (queue.Count > 0)
       {
-        var (tableModel1, currentConstraint) = queue.Dequeue();
+        var (currentTableModel, currentConstraint) = queue.Dequeue();
         // Only foreign keys within this one database are followed, unlike the merge routines,
         // which look across all databases.
-        foreach (var foreignKey in ReferencesProvider.GetReferencingForeignKeys(tableModel1, new[] { database }))
+        foreach (var foreignKey in ReferencesProvider.GetReferencingForeignKeys(currentTableModel, new[] { database }))
         {
           var childTableModel = foreignKey.Model.Table;
-          var countCommand = commandGenerator.GetChildPrimaryKeysFromForeignKey(foreignKey.Model, currentConstraint);
-          using (var childReader = await database.Handler.ExecuteReaderAsync(database.Connection, countCommand.Sql, countCommand.Parameters, null, token))
+          var childKeysCommand = commandGenerator.GetChildPrimaryKeysFromForeignKey(foreignKey.Model, currentConstraint);
+          using (var childReader = await database.Handler.ExecuteReaderAsync(database.Connection, childKeysCommand.Sql, childKeysCommand.Parameters, null, token))
           {
             var readerColumns = childReader.GetAllColumns();
             while (await childReader.ReadAsync(token))
@@ -243,10 +243,10 @@ namespace Valvaria.Merger.ProjectMerge
       // The table and column names are placed directly into the SQL text, and only the key value
       // is passed as a parameter. The provider's case-insensitive expression is appended so that
       // keys differing only in letter case count as used.
-      var primaryKeyCount = database.Handler.ExecuteScalar<int>(
+      var matchingRowCount = database.Handler.ExecuteScalar<int>(
         database.Connection, $"SELECT count(1) FROM {tableName} WHERE {uniqueColumnName} = @{uniqueColumnName}" +
                              database.Handler.Address.CaseInsensitiveExpression, newKeyParameter);
-      var duplicated = primaryKeyCount > 0;
+      var duplicated = matchingRowCount > 0;
 
       // The existing target project is checked as well, but only when copying duplicated data only
       // into an existing project and the key is still free locally. A hit in either database marks
@@ -258,10 +258,10 @@ namespace Valvaria.Merger.ProjectMerge
         using var targetConnection = configuration.TargetProject.UserDatabase.CreateConnection();
         
         CommandGenerator.GetConcatOperator(database.Handler.Address.Type);
-        primaryKeyCount = configuration.TargetProject.UserDatabase.ExecuteScalar<int>(
+        matchingRowCount = configuration.TargetProject.UserDatabase.ExecuteScalar<int>(
           targetConnection, $"SELECT count(1) FROM {tableName} " + $"WHERE {uniqueColumnName} = @{uniqueColumnName}" +
                             configuration.TargetProject.UserDatabase.Address.CaseInsensitiveExpression, newKeyParameter);
-        duplicated |= primaryKeyCount > 0;
+        duplicated |= matchingRowCount > 0;
       }
 
       return duplicated;
