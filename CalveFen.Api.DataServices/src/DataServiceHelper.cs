@@ -21,13 +21,12 @@ namespace CalveFen.Api.DataServices
         public static TResponse NewDataGetViewResponse<TResponse>(DataGetViewItemsRequest request, int batchIndex, bool isLast)
             where TResponse : DataGetViewItemsResponse, new()
         {
-            var response = new TResponse
+            return new TResponse
             {
                 ApiCall = new ApiResponse { IsSuccess = true, Message = "Items retrieved successfully.", RequestId = request.ApiCall.Id },
                 BatchIndex = batchIndex,
                 IsLast = isLast
             };
-            return response;
         }
 
         public static async IAsyncEnumerable<(List<T> Items, int BatchIndex, bool IsLastBatch)> ViewItemsAsync<T>(

@@ -266,8 +266,7 @@ namespace ValvaRia.Spirallo2
 
             if (pipe3DView.ViewModel == null)
             {
-                var viewModel = Program.ServiceProvider.GetRequiredService<Pipe3DViewModel>();
-                pipe3DView.ViewModel = viewModel;
+                pipe3DView.ViewModel = Program.ServiceProvider.GetRequiredService<Pipe3DViewModel>();
             }
 
             // Defer loading to ensure Eyeshot control is fully initialized with OpenGL context

@@ -222,8 +222,7 @@ namespace ValvaRia.VideoMetadataGrabber
                             {
                                 // Line format must match the regex in IndexGenerator.Generate:
                                 // decimal pts and ts, hex CAN id and data.
-                                string can_dataString = $"SEI pts {can.Pts}, ts {can.Timestamp}, canid 0x{can.CanId:X8}, data 0x{can.Data:X16}";
-                                SeiDataOutput.AppendLine(can_dataString);
+                                SeiDataOutput.AppendLine($"SEI pts {can.Pts}, ts {can.Timestamp}, canid 0x{can.CanId:X8}, data 0x{can.Data:X16}");
                             }
                         }
                     }

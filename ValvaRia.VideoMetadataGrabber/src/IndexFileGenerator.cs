@@ -172,8 +172,7 @@ namespace ValvaRia.VideoMetadataGrabber
         private static string CreateIndexFileText(List<IndexData> groupedData)
         {
             var sb = new StringBuilder();
-            var indexingLine = "[Indexing]";
-            sb.AppendLine(indexingLine);
+            sb.AppendLine("[Indexing]");
             int i = 0;
             foreach (var entry in groupedData)
             {

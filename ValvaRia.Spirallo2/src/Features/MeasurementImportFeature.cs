@@ -184,7 +184,7 @@ namespace ValvaRia.Spirallo2.Features
         private void CopyCompanionVifFile(string sourceVideoPath, string targetDirectory)
         {
             // Target path
-            var targetVifPath = Path.Combine(targetDirectory, "video.txt");
+            var targetVifPath = Path.Combine(targetDirectory, MeasurementPaths.DefaultVIFFileName);
             
             // Source location - VIF is next to the video with the same base name
             var possibleVifPath = Path.ChangeExtension(sourceVideoPath, ".txt");

@@ -51,7 +51,7 @@ public class ColorStop : BindableBase
 }
 
 /// <summary>
-/// A named colour-stop scheme stored inside <c>colorschemes.json</c>.
+/// A named colour-stop scheme stored inside <c>color-schemes.json</c>.
 /// Serialised and deserialised by <c>System.Text.Json</c>.
 /// </summary>
 public class ColorScheme
@@ -83,7 +83,7 @@ public sealed class ColorStopDto
     /// <summary>ARGB-encoded colour — reconstructed via <c>System.Drawing.Color.FromArgb(Argb)</c>.</summary>
     public int Argb { get; set; }
 
-    /// <summary>Optional scale custom text (slider labels); omitted in older <c>colorschemes.json</c> files.</summary>
+    /// <summary>Optional scale custom text (slider labels); omitted in older <c>color-schemes.json</c> files.</summary>
     public string Label { get; set; }
 }
 

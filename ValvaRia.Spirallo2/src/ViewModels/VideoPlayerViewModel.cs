@@ -196,8 +196,7 @@ namespace ValvaRia.Spirallo2.ViewModels
                     else
                         MuteVideoTxt = "\uE198";
                     // Length in ms divided by the step: a 90000 ms video gives a maximum of 900.
-                    int trackMax = (int)(e.Length / VIDEO_SHIFT_ACCURACY);
-                    VideoTrackMaximum = trackMax;
+                    VideoTrackMaximum = (int)(e.Length / VIDEO_SHIFT_ACCURACY);
                 });
             }
         }

@@ -493,7 +493,6 @@ public class VideoTabViewModel
         CurrentFrame == null)
       return null;
 
-    float tolerance = HoverTolerance;
     float minDistanceSquared = float.MaxValue;
     int closestIndex = -1;
 
@@ -505,7 +504,7 @@ public class VideoTabViewModel
 
       // Only points within HoverTolerance (50 px, compared as squared distance) count. The closest
       // of those is kept, and on ties the earliest index wins.
-      if (distanceSquared <= tolerance * tolerance && distanceSquared < minDistanceSquared)
+      if (distanceSquared <= HoverTolerance * HoverTolerance && distanceSquared < minDistanceSquared)
       {
         minDistanceSquared = distanceSquared;
         closestIndex = i;

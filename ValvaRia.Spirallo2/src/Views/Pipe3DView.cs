@@ -314,7 +314,7 @@ public partial class Pipe3DView : UserControl
         {
             var viewport = _design.ActiveViewport;
             // Cycles Rendered → Shaded → Wireframe → Rendered; any other mode jumps to Rendered.
-            viewport.DisplayMode = _design.ActiveViewport.DisplayMode switch
+            viewport.DisplayMode = viewport.DisplayMode switch
             {
                 displayType.Shaded => displayType.Wireframe,
                 displayType.Rendered => displayType.Shaded,

@@ -28,19 +28,17 @@ public class Mock3DViewDataProvider
     private static I3dConfiguration? GetTofData()
     {
         var testPath = @"C:\ValvaRia_Projects\WVX-11559\Video\Sec\Tof";
-        var duration = "index.txt";
+        var indexFileName = "index.txt";
 
-        var parsedResult = TofSpiralloExecutor.ParseOutput(testPath, duration).Item1;
+        var parsedResult = TofSpiralloExecutor.ParseOutput(testPath, indexFileName).Item1;
         // A failed parse leaves LaserData null and still returns a configuration, unlike the laser
         // path's configuration file.
         var laserData = parsedResult?.LaserData;
 
-        var config3d = new Configuration3D
+        return new Configuration3D
         {
             LaserData = laserData
         };
-
-        return config3d;
     }
 
     private static I3dConfiguration GetLaserScanData()
