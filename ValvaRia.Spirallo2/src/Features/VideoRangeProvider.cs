@@ -67,7 +67,7 @@ public class VideoRangeProvider(ILogger<VideoRangeProvider> logger, IVideoIndexF
 
         // SpiralloLib produces a JSON file named after the VIF file with the "_video_range.json" suffix
         var jsonFileName = Path.GetFileNameWithoutExtension(vifPath) + "_video_range.json";
-        // For example, VIF "Run01.vif" gives "Run01_video_range.json" inside outputDirectory.
+        // For example, VIF "Run01.txt" gives "Run01_video_range.json" inside outputDirectory.
         var jsonFilePath = Path.Combine(outputDirectory, jsonFileName);
 
         logger?.LogDebug("Looking for video range JSON at '{JsonFilePath}'", jsonFilePath);

@@ -514,14 +514,14 @@ public class VideoTabViewModel
     if (closestIndex < 0)
       return null;
 
-    // This is the deviation from the mean radius in display units, and diameterMm is twice the
-    // display radius. Both are in millimetres only when the display scale is 1 px per mm.
-    var radiusMm = CurrentPipeCrossSection.Radius[closestIndex] - CurrentPipeCrossSection.MeanRadius;
-    var diameterMm = CurrentPipeCrossSection.Radius[closestIndex] * 2;
+    // This is the deviation from the mean radius in display units, and displayDiameter is twice
+    // the display radius. Both are in millimetres only when the display scale is 1 px per mm.
+    var radiusDeviation = CurrentPipeCrossSection.Radius[closestIndex] - CurrentPipeCrossSection.MeanRadius;
+    var displayDiameter = CurrentPipeCrossSection.Radius[closestIndex] * 2;
 
     return new ClosestPointResult(
-        diameterText: diameterMm.ToString("N0"),
-        deformationText: radiusMm.ToString("N2"),
+        diameterText: displayDiameter.ToString("N0"),
+        deformationText: radiusDeviation.ToString("N2"),
         ovalityText: CurrentPipeCrossSection.Ovality.ToString("P"),
         point: CurrentPipeCrossSection.Points[closestIndex]);
   }
