@@ -14,7 +14,6 @@ using ValvaRia.Spirallo2.Providers;
 using ValvaRia.Spirallo2.Providers.Interfaces;
 using ValvaRia.Spirallo2.Services;
 using ValvaRia.Spirallo2.ViewModels;
-using ValvaRia.VideoInterfaces;
 using Xunit;
 
 namespace Spirallo2.Tests;
@@ -48,7 +47,8 @@ public sealed class ScreensTests : IDisposable
             Printing = new SpiralloPrintingSettings { Cell01Label = "Inspector", Cell01Value = "J. Doe" },
         });
         services.AddSingleton<IWinFormsDialogService>(_dialogs);
-        services.AddSingleton<IVideoGrabberFactory, NoCamera>();
+        services.AddOptions<ValvaRia.Gstreamer.StreamRecorder.GstreamerRecorderOptions>();
+        services.AddSingleton<IVideoGrabberFactory, VideoGrabberFactory>();
         services.AddSingleton<ISpiralloRecorderFactory, SpiralloRecorderFactory>();
         services.AddSingleton<IDispatcherService>(_ => DispatcherService.Create());
         services.AddSingleton<ISpiralloMeasurementProcessingFeature, SpiralloMeasurementProcessingFeature>();
@@ -158,6 +158,27 @@ public sealed class ScreensTests : IDisposable
         Assert.Equal(expected, measurement.Status);
         Assert.Equal(video, File.ReadAllBytes(measurement.Paths.VideoFilePath));
         Assert.Equal(index, File.ReadAllBytes(measurement.Paths.IndexFilePath));
+    }
+
+    [Theory]
+    [InlineData(MeasurementMode.ToF)]
+    [InlineData(MeasurementMode.Laser)]
+    public async Task StartMeasurement_WhenTheCameraCannotStart_ReturnsToTheEmptyScreenWithStartEnabled(MeasurementMode mode)
+    {
+        // ToF has no recorder; in Laser mode the camera's preview has no panel to show in.
+        var viewModel = _services.GetRequiredService<RecordingTabViewModel>();
+        viewModel.SelectedMeasurement = NewMeasurement(MeasurementStatus.Pending);
+        viewModel.CurrentMode = mode;
+
+        // Start again tries the camera again; it does not resume a recording that never began.
+        for (int attempt = 0; attempt < 2; attempt++)
+        {
+            await viewModel.StartMeasurementAsync();
+
+            Assert.Equal(RecordingViewState.Empty, viewModel.CurrentViewState);
+            Assert.True(viewModel.IsNotMeasuring);
+            Assert.Equal((true, false, false), (viewModel.CanStart, viewModel.CanPause, viewModel.CanStop));
+        }
     }
 
     [Fact]
@@ -341,11 +362,5 @@ public sealed class ScreensTests : IDisposable
         }
 
         public void ShowError(string message) => Errors.Add(message);
-    }
-
-    /// <summary>No camera: importing never records.</summary>
-    private sealed class NoCamera : IVideoGrabberFactory
-    {
-        public IBasicVideoGrabber GetVideoGrabber(MeasurementMode mode) => throw new NotSupportedException();
     }
 }

@@ -121,8 +121,8 @@ public class RecordingTabViewModel
         _logger?.LogInformation(
             "Starting measurement in {Mode} mode", CurrentMode);
 
-        // The buttons switch to the recording state before the recorder exists; the
-        // NotSupportedException branch below restores them if the mode has no recorder.
+        // The view switches to the recording state before the recorder exists; the catch blocks
+        // below restore it and the buttons if the mode has no recorder or the camera cannot start.
         CurrentViewState = RecordingViewState.Recording;
         CanStart = false;
         CanPause = true;
@@ -147,6 +147,7 @@ public class RecordingTabViewModel
                 "Failed to create recorder for mode {Mode}",
                 CurrentMode);
 
+            CurrentViewState = RecordingViewState.Empty;
             CanStart = true;
             CanPause = false;
             CanStop = false;
@@ -157,11 +158,30 @@ public class RecordingTabViewModel
         // target window.
         _currentRecorder.LiveVideoPanelHandle = LiveVideoPanelHandle;
 
-        await _currentRecorder.InitAndStartPreviewAsync(SelectedMeasurement.RecordingStartCancellationTokenSource.Token);
+        try
+        {
+            await _currentRecorder.InitAndStartPreviewAsync(SelectedMeasurement.RecordingStartCancellationTokenSource.Token);
 
-        // The token source is cleared only after both steps succeed; if either throws, it stays on
-        // the measurement.
-        await _currentRecorder.StartAsync(SelectedMeasurement, SelectedMeasurement.RecordingStartCancellationTokenSource.Token);
+            // The token source is cleared only after both steps succeed; if either throws, it stays
+            // on the measurement.
+            await _currentRecorder.StartAsync(SelectedMeasurement, SelectedMeasurement.RecordingStartCancellationTokenSource.Token);
+        }
+        catch (Exception ex)
+        {
+            _logger?.LogError(
+                ex,
+                "Failed to start recording in {Mode} mode",
+                CurrentMode);
+
+            // A recorder that never started is not kept, so the next Start creates a new one
+            // instead of resuming it.
+            _currentRecorder = null;
+            CurrentViewState = RecordingViewState.Empty;
+            CanStart = true;
+            CanPause = false;
+            CanStop = false;
+            return;
+        }
 
         // Clean up cancellation token source
         SelectedMeasurement.RecordingStartCancellationTokenSource = null;
